@@ -1,0 +1,10 @@
+using System.Data.SQLite;
+namespace valdevo
+{
+    class dbvarmiyoksayaz
+    {
+        public dbvarmiyoksayaz()
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.IO;
+using System.Net;
+namespace valdevo
+{
+	/// <summary>
+	/// databasei karsilastirip varsa update ettirir
+	/// </summary>
+	internal class dosya_boyutu_karsilastir
+	{
+		public dosya_boyutu_karsilastir()
+		{
+			WebClient wc = new WebClient();
+			Stream objWebStream = wc.OpenRead("http://www.dbfiles.example/obsario.db3");
+			long wwwfileSize = Convert.ToInt64(wc.ResponseHeaders["Content-Length"]);
+			FileStream objWriteStream = System.IO.File.Open(System.Windows.Forms.Application.StartupPath + "\\obsario.db3", System.IO.FileMode.Open);
+			objWriteStream.Seek(0, System.IO.SeekOrigin.End);    
+		}
+	}
+}
