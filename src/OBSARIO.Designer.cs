@@ -23,6 +23,7 @@ namespace valdevo
         private System.Windows.Forms.ToolStripMenuItem quit2;
         private System.Windows.Forms.ToolStripMenuItem quit;
         public System.Windows.Forms.NotifyIcon notifyIcon1;
+        private System.Windows.Forms.Timer timer1;
 
 
         /// <summary>
@@ -63,6 +64,7 @@ namespace valdevo
         	this.signout = new System.Windows.Forms.ToolStripMenuItem();
         	this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
         	this.quit2 = new System.Windows.Forms.ToolStripMenuItem();
+        	this.timer1 = new System.Windows.Forms.Timer(this.components);
         	this.context2.SuspendLayout();
         	this.context1.SuspendLayout();
         	((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
@@ -201,6 +203,12 @@ namespace valdevo
         	this.quit2.Size = new System.Drawing.Size(170, 22);
         	this.quit2.Text = "--";
         	this.quit2.Click += new System.EventHandler(this.quit2_Click);
+        	// 
+        	// timer1
+        	// 
+        	this.timer1.Enabled = true;
+        	this.timer1.Interval = 5000;
+        	this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
         	// 
         	// OBSARIO
         	// 

@@ -305,6 +305,7 @@ namespace valdevo
             this.radToggleButton12.Tag = "12";
             this.radToggleButton12.Text = "Unit Converter";
             this.radToggleButton12.TextWrap = true;
+            this.radToggleButton12.Click += new System.EventHandler(this.radToggleButton1_Click);
             // 
             // radToggleButton13
             // 
@@ -332,6 +333,7 @@ namespace valdevo
             // timer4
             // 
             this.timer4.Interval = 5000;
+            this.timer4.Tick += new System.EventHandler(this.timer4_Tick);
             // 
             // timer5
             // 
@@ -505,7 +507,7 @@ namespace valdevo
             this.searchcompany.Size = new System.Drawing.Size(150, 28);
             this.searchcompany.TabIndex = 32;
             this.searchcompany.Text = "Clear";
-            this.searchcompany.Click += new System.EventHandler(this.radButton1_Click);
+            this.searchcompany.Click += new System.EventHandler(this.searchcompany_Click);
             // 
             // radScrollablePanel1
             // 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Data.SQLite;
 using System.Windows.Forms;
-using ConsoleApplication1;
 using System.Globalization;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;

@@ -129,6 +129,7 @@ namespace valdevo
 					{
 						rb.Click+=new EventHandler(rb_Click);
 						rb.Text=plg.Ds.Tables[0].Rows[0]["text"].ToString();
+						rb.Visible=true;
 						if(!plg.Ds.Tables[0].Rows[0]["url"].ToString().Trim().Equals(""))
 						{
 							i=1;

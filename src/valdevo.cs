@@ -276,15 +276,15 @@ namespace valdevo
 
             try
             {
-                string deger = Environment.CurrentDirectory;
+                string deger = System.Windows.Forms.Application.StartupPath;
                 string[] dosyaadlari = System.IO.Directory.GetFiles(deger);
                 foreach (string str in dosyaadlari)
                 {
-                    if (str.Trim().Equals(System.Windows.Forms.Application.StartupPath + "\\obsario_user.db3"))
+                    if (System.IO.Path.GetFileName(str.Trim()).Equals("obsario_user.db3"))
                     {
                         lonakuser = true;
                     }
-                    if (str.Trim().Equals(System.Windows.Forms.Application.StartupPath + "\\obsario.db3"))
+                    if (System.IO.Path.GetFileName(str.Trim()).Equals("obsario.db3"))
                     {
                         obsario = true;
                     }
@@ -296,7 +296,7 @@ namespace valdevo
                            try
                            {
                             Byte[] data = valdevo.Resource1.obsario_user;
-                            System.IO.FileStream fs = System.IO.File.Create("obsario_user.db3");
+                            System.IO.FileStream fs = System.IO.File.Create(deger + "\\obsario_user.db3");
                             fs.Write(data, 0, data.Length);
                             fs.Close();
                            }
@@ -312,7 +312,7 @@ namespace valdevo
                                  try
                                  {
                                     Byte[] data = valdevo.Resource1.obsario1;
-                                    System.IO.FileStream fs = System.IO.File.Create("obsario.db3");
+                                    System.IO.FileStream fs = System.IO.File.Create(deger + "\\obsario.db3");
                                     fs.Write(data, 0, data.Length);
                                     fs.Close();
                                  }

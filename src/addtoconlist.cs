@@ -1,0 +1,6 @@
+namespace valdevo
+{
+    public partial class addtoconlist : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

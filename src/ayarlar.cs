@@ -1,0 +1,6 @@
+namespace valdevo
+{
+    public partial class ayarlar : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

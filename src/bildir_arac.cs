@@ -1,0 +1,6 @@
+namespace valdevo
+{
+    public partial class bildir_arac : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace valdevo
+{
+    partial class bildir_depo
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

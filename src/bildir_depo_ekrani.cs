@@ -1,0 +1,10 @@
+namespace valdevo
+{
+    public partial class bildir_depo_ekrani : Telerik.WinControls.UI.RadForm
+    {
+        public string url;
+        public string data;
+        public string[] onay;
+        public int i;
+    }
+}

@@ -1,0 +1,6 @@
+namespace valdevo
+{
+    public partial class bildir_gemi : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace valdevo
+{
+    public partial class cargotracking : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace valdevo
+{
+    public partial class detaylibosarac : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace valdevo
+{
+    public partial class detayliyukarama : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace valdevo
+{
+    public partial class doviz : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace valdevo
+{
+    public partial class download : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace valdevo
+{
+    public partial class firma_arama : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace valdevo
+{
+    partial class mapapi
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace valdevo
+{
+    partial class mesajgonder
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace valdevo
+{
+    public partial class notekle : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace valdevo
+{
+    public partial class status : Telerik.WinControls.UI.RadForm
+    {
+    }
+}

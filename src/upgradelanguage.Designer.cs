@@ -1,0 +1,9 @@
+namespace valdevo
+{
+    partial class upgradelanguage
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}
