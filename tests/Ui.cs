@@ -1,9 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using valdevo;
+using Timer = System.Windows.Forms.Timer;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -38,19 +40,50 @@ namespace tests
 
         public static void Click(Control c)
         {
-            c.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+            c.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(c, new object[] { EventArgs.Empty });
         }
 
-        /// <summary>Waits for a message box, returns its text and closes it.</summary>
-        public static string MessageBoxText(int ms = 15000)
+        /// <summary>Runs the action, answers the first message box that it or a thread it starts
+        /// shows, and returns that box's text (null when none came).</summary>
+        public static string Answer(Action act, int ms = 15000)
         {
-            Form box = null;
-            Pump(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null, ms);
-            if (box == null) return null;
-            string text = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
-            box.Invoke((MethodInvoker)box.Close);
+            string text = null;
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                try
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box != null && text == null)
+                    {
+                        text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                        box.BeginInvoke((MethodInvoker)box.Close);
+                    }
+                }
+                catch (InvalidOperationException) { }
+            };
+            t.Start();
+            act();
+            Pump(() => text != null, ms);
+            t.Dispose();
             return text;
+        }
+
+        public static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        /// <summary>Signs in through the sign-in window and returns the main window.</summary>
+        public static OBSARIO2 SignIn(string email, string password)
+        {
+            Start(false);
+            obsario_giris giris = Form<obsario_giris>();
+            Find<Control>(giris, "radTextBox1").Text = email;
+            Find<Control>(giris, "radTextBox2").Text = password;
+            Click(Find<Control>(giris, "radButton2"));
+            return Form<OBSARIO2>();
         }
 
         /// <summary>Closes every window of the program and starts it afresh, as its Main does.</summary>
