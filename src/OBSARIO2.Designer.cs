@@ -396,18 +396,18 @@ namespace valdevo
             this.radLabel2.Cursor = System.Windows.Forms.Cursors.Hand;
             this.radLabel2.Font = new System.Drawing.Font("Segoe UI Semibold", 16.5F, ((System.Drawing.FontStyle)(((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic) 
             | System.Drawing.FontStyle.Strikeout))));
-            this.radLabel2.Location = new System.Drawing.Point(42, 729);
+            this.radLabel2.Location = new System.Drawing.Point(425, 0);
             this.radLabel2.Name = "radLabel2";
             this.radLabel2.Size = new System.Drawing.Size(35, 30);
             this.radLabel2.TabIndex = 18;
             this.radLabel2.Text = "X";
-            this.radLabel2.Visible = false;
             this.radLabel2.Click += new System.EventHandler(this.radButton1_Click);
             // 
             // radButton2
             // 
             this.radButton2.DisplayStyle = Telerik.WinControls.DisplayStyle.ImageAndText;
-            this.radButton2.Location = new System.Drawing.Point(5, 726);
+            this.radButton2.Location = new System.Drawing.Point(5, 462);
+            this.radButton2.Visible = false;
             this.radButton2.Name = "radButton2";
             this.radButton2.Size = new System.Drawing.Size(149, 93);
             this.radButton2.TabIndex = 19;
@@ -416,7 +416,8 @@ namespace valdevo
             // radButton4
             // 
             this.radButton4.DisplayStyle = Telerik.WinControls.DisplayStyle.ImageAndText;
-            this.radButton4.Location = new System.Drawing.Point(311, 726);
+            this.radButton4.Location = new System.Drawing.Point(311, 462);
+            this.radButton4.Visible = false;
             this.radButton4.Name = "radButton4";
             this.radButton4.Size = new System.Drawing.Size(149, 93);
             this.radButton4.TabIndex = 19;
@@ -425,7 +426,8 @@ namespace valdevo
             // radButton3
             // 
             this.radButton3.DisplayStyle = Telerik.WinControls.DisplayStyle.ImageAndText;
-            this.radButton3.Location = new System.Drawing.Point(158, 726);
+            this.radButton3.Location = new System.Drawing.Point(158, 462);
+            this.radButton3.Visible = false;
             this.radButton3.Name = "radButton3";
             this.radButton3.Size = new System.Drawing.Size(149, 93);
             this.radButton3.TabIndex = 20;
@@ -433,7 +435,7 @@ namespace valdevo
             // 
             // webBrowser1
             // 
-            this.webBrowser1.Location = new System.Drawing.Point(6, 726);
+            this.webBrowser1.Location = new System.Drawing.Point(6, 560);
             this.webBrowser1.MinimumSize = new System.Drawing.Size(20, 20);
             this.webBrowser1.Name = "webBrowser1";
             this.webBrowser1.ScriptErrorsSuppressed = true;
@@ -445,7 +447,7 @@ namespace valdevo
             // 
             // webBrowser2
             // 
-            this.webBrowser2.Location = new System.Drawing.Point(158, 726);
+            this.webBrowser2.Location = new System.Drawing.Point(158, 560);
             this.webBrowser2.MinimumSize = new System.Drawing.Size(20, 20);
             this.webBrowser2.Name = "webBrowser2";
             this.webBrowser2.ScriptErrorsSuppressed = true;
@@ -457,6 +459,7 @@ namespace valdevo
             // 
             // radPanel1
             // 
+            this.radPanel1.Controls.Add(this.radLabel2);
             this.radPanel1.Controls.Add(this.firmaadi);
             this.radPanel1.Controls.Add(this.cmnt);
             this.radPanel1.Controls.Add(this.yeniirtibat);
@@ -545,7 +548,6 @@ namespace valdevo
             this.Controls.Add(this.webBrowser1);
             this.Controls.Add(this.radButton4);
             this.Controls.Add(this.radButton2);
-            this.Controls.Add(this.radLabel2);
             this.Controls.Add(this.radLabel1);
             this.Controls.Add(this.sistemust);
             this.Controls.Add(this.sistemmsg);

@@ -400,7 +400,7 @@ namespace valdevo
 
         private void radButton1_Click(object sender, EventArgs e)
         {        
-            radScrollablePanel1.Controls.Clear();
+            olay(false);
         }
         /// <summary>
         /// Runs on a thread-pool thread with a button Tag as data. Each dialog runs its own modal

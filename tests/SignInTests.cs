@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Telerik.WinControls.UI;
 using valdevo;
 using Xunit;
 
@@ -8,21 +9,27 @@ namespace tests
 {
     public class SignInTests
     {
-        [Fact]
-        public void RegisteredCompanySignsInAndSeesItsMainWindow()
+        static obsario_kayit FilledRegistration(string mail)
         {
             OBSARIO tray = Ui.Start(false);
             ((ContextMenuStrip)Ui.Field(tray, "context2")).Items[1].PerformClick();
             obsario_kayit kayit = Ui.Form<obsario_kayit>();
-            string mail = "u" + DateTime.Now.Ticks + "@test.example";
-            ((Telerik.WinControls.UI.RadDropDownList)Ui.Find<Control>(kayit, "radDropDownList1")).SelectedValue = "TR";
+            ((RadDropDownList)Ui.Find<Control>(kayit, "radDropDownList1")).SelectedValue = "TR";
             foreach (string n in new[] { "nad", "ntelefon", "nfax", "nadres", "nyetkili" })
                 Ui.Find<Control>(kayit, n).Text = "Test " + n;
             Ui.Find<Control>(kayit, "nmail").Text = mail;
             Ui.Find<Control>(kayit, "nyetmail").Text = mail;
             Ui.Find<Control>(kayit, "nsifre").Text = "secret123";
             Ui.Find<Control>(kayit, "rad5").Text = "secret123";
-            ((Telerik.WinControls.UI.RadRadioButton)Ui.Find<Control>(kayit, "radRadioButton2")).IsChecked = true;
+            ((RadRadioButton)Ui.Find<Control>(kayit, "radRadioButton2")).IsChecked = true;
+            return kayit;
+        }
+
+        [Fact]
+        public void RegisteredCompanySignsInAndSeesItsMainWindow()
+        {
+            string mail = "u" + DateTime.Now.Ticks + "@test.example";
+            obsario_kayit kayit = FilledRegistration(mail);
             Assert.Equal("Your registration was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(kayit, "radButton1"))));
 
             OBSARIO2 main = Ui.SignIn(mail, "secret123");
@@ -30,6 +37,45 @@ namespace tests
             Assert.Equal(" [" + globalvariable.Uyeid + "] Test nad", Ui.Find<Control>(main, "firmaadi").Text);
             Assert.Equal("2", user.Uyetip);
             Assert.Equal("Inbox(0)", Ui.Find<Control>(main, "radToggleButton1").Text);
+        }
+
+        [Fact]
+        public void RegistrationWithAnEmptyFieldIsNotSent()
+        {
+            obsario_kayit kayit = FilledRegistration("e" + DateTime.Now.Ticks + "@test.example");
+            Ui.Find<Control>(kayit, "nad").Text = "";
+            Assert.Null(Ui.Answer(() => Ui.Click(Ui.Find<Control>(kayit, "radButton1")), 2000));
+            Assert.True(kayit.Visible);
+            Assert.True(Ui.Find<Control>(kayit, "radLabel20").Visible);
+        }
+
+        [Fact]
+        public void WrongPasswordShowsThePortalsMessageAndStays()
+        {
+            Ui.Start(false);
+            obsario_giris giris = Ui.Form<obsario_giris>();
+            Ui.Find<Control>(giris, "radTextBox1").Text = "demo@anadolu.example";
+            Ui.Find<Control>(giris, "radTextBox2").Text = "wrong";
+            Assert.NotNull(Ui.Answer(() => Ui.Click(Ui.Find<Control>(giris, "radButton2"))));
+            Assert.True(Ui.Pump(() => Ui.Find<Control>(giris, "radPanel1").Visible));
+            Assert.Empty(Application.OpenForms.OfType<OBSARIO2>());
+        }
+
+        [Fact]
+        public void SignMeInAutomaticallySignsInAtTheNextStart()
+        {
+            Ui.Start(false);
+            obsario_giris giris = Ui.Form<obsario_giris>();
+            Ui.Find<Control>(giris, "radTextBox1").Text = "hans@rhein.example";
+            Ui.Find<Control>(giris, "radTextBox2").Text = "rhein1234";
+            ((RadCheckBox)Ui.Find<Control>(giris, "radCheckBox1")).Checked = true;
+            Ui.Click(Ui.Find<Control>(giris, "radButton2"));
+            Assert.NotNull(Ui.Form<OBSARIO2>());
+
+            Ui.Start(false);
+            Assert.NotNull(Ui.Form<OBSARIO2>());
+            Assert.Equal("102", user.Uyeid);
+            new dbyeveriyaz("UPDATE ayarlar SET acilis=0 WHERE ayarID=1").Dispose();
         }
     }
 }
