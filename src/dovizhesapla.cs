@@ -25,20 +25,7 @@ namespace valdevo
                 f1 = float.Parse(bul(k1));           
                 f2 = float.Parse(bul(k2));
                 m = float.Parse(ks);
-                s = 1;
-
-                if (f2 >= 1)
-                {
-                    s = f1 / f2;
-
-                }
-                else
-                {
-                    s = f2 / f1;
-
-                }
-
-                s = s * m;
+                s = f1 / f2 * m;
                 sonuc = ks + " " + k1 +" = " + s.ToString() + " " + k2;
             }
             catch

@@ -102,7 +102,7 @@ namespace valdevo
 
         private void radButton1_Click(object sender, EventArgs e)
         {
-             webBrowser1.Document.InvokeScript("yoltarifi", new Object[] {radTextBox1.Text.ToString(), radTextBox2.Text.ToString() });
+             webBrowser1.Document?.InvokeScript("yoltarifi", new Object[] {radTextBox1.Text.ToString(), radTextBox2.Text.ToString() });
             // Starts polling for the end address that the page fills in after the directions
             // request.
             timer2.Enabled = true;
@@ -110,22 +110,22 @@ namespace valdevo
 
         private void radButton2_Click(object sender, EventArgs e)
         {
-            webBrowser1.Document.InvokeScript("onGeocodeClicknormal", new Object[] {radTextBox3.Text.ToString() });
+            webBrowser1.Document?.InvokeScript("onGeocodeClicknormal", new Object[] {radTextBox3.Text.ToString() });
         }
 
         private void radButton3_Click(object sender, EventArgs e)
         {
-            webBrowser1.Document.InvokeScript("ZoomIn");
+            webBrowser1.Document?.InvokeScript("ZoomIn");
         }
 
         private void radButton4_Click(object sender, EventArgs e)
         {
-            webBrowser1.Document.InvokeScript("ZoomOut");
+            webBrowser1.Document?.InvokeScript("ZoomOut");
         }
 
         private void radButton5_Click(object sender, EventArgs e)
         {
-            webBrowser1.Document.InvokeScript("SetCenterAndZoom");
+            webBrowser1.Document?.InvokeScript("SetCenterAndZoom");
         }
 
         private void timer2_Tick(object sender, EventArgs e)
@@ -155,7 +155,7 @@ namespace valdevo
             radTextBox2.Text = "";
             radTextBox3.Text = "";
             // Clears the inputs first, then asks the page to rebuild its map.
-            webBrowser1.Document.InvokeScript("getmap");
+            webBrowser1.Document?.InvokeScript("getmap");
         }
 
         private void timer3_Tick(object sender, EventArgs e)
