@@ -230,6 +230,8 @@ INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES
 INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('kur_sayi', 'Unit'), ('kur_bayrak', 'Flag'), ('kur_kod', 'Code'),
 ('kur_isim', 'Currency'), ('kur_alis', 'Buying'), ('kur_satis', 'Selling'), ('trackingnumber', 'Tracking number'),
 ('location', 'Location'), ('norecord', 'No record found');
+-- issue 5
+INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('addtocontactlist', 'Add to contact list'), ('alreadyincontactlist', 'This company is already in your contact list'), ('contactrequests', 'Contact requests'), ('accept', 'Accept'), ('save', 'Save');
 UPDATE ceviriler SET kelime_TR = kelime_EN WHERE cevirikod = 'pleaseselect' OR cevirikod GLOB 'yuklemebicim_*'
   OR cevirikod GLOB 'malcins_*' OR cevirikod GLOB 'weight_*' OR cevirikod GLOB 'volume_*' OR cevirikod GLOB 'warehouse_*';
 
