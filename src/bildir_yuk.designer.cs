@@ -142,11 +142,11 @@ namespace valdevo
             this.radLabel21 = new Telerik.WinControls.UI.RadLabel();
             this.loading = new Telerik.WinControls.UI.RadLabel();
 
-            this.radPageViewPage2.Controls.Add(this.radDropDownList4);
-            this.radPageViewPage2.Controls.Add(this.radDropDownList2);
-            this.radPageViewPage2.Controls.Add(this.radDropDownList1);
+            this.radPageViewPage1.Controls.Add(this.radLabel1);
             this.radPageViewPage1.Controls.Add(this.ygitsehir2);
             this.radPageViewPage1.Controls.Add(this.ybulsehir2);
+            this.radPageViewPage1.Controls.Add(this.kalkisbolge2);
+            this.radPageViewPage1.Controls.Add(this.varisbolge2);
             this.radPageViewPage1.Controls.Add(this.yyuktarih2);
             this.radPageViewPage1.Controls.Add(this.radLabel31);
             this.radPageViewPage1.Controls.Add(this.radLabel28);
@@ -161,31 +161,29 @@ namespace valdevo
             this.radPageViewPage1.Controls.Add(this.radLabel24);
             this.radPageViewPage1.Controls.Add(this.radLabel20);
             this.radPageViewPage1.Controls.Add(this.radLabel19);
+            this.radPageViewPage1.Controls.Add(this.ydiger2);
+            this.radPageViewPage1.Controls.Add(this.radButton1);
             this.radPageViewPage1.Controls.Add(this.radPanel4);
-
             this.radPanel4.Controls.Add(this.ymail2);
             this.radPanel4.Controls.Add(this.yyetkili2);
             this.radPanel4.Controls.Add(this.radLabel14);
             this.radPanel4.Controls.Add(this.radLabel10);
             this.radPanel4.Controls.Add(this.radLabel9);
-
-            this.radPageViewPage2.Controls.Add(this.radLabel33);
-            this.radPageViewPage2.Controls.Add(this.radLabel32);
-            this.radPageViewPage2.Controls.Add(this.kalkisbolge2);
-            this.radPageViewPage2.Controls.Add(this.radTextBox5);
-            this.radPageViewPage2.Controls.Add(this.radDropDownList3);
-            this.radPageViewPage2.Controls.Add(this.varisbolge2);
-            this.radPageViewPage2.Controls.Add(this.radTextBox8);
+            this.radPanel4.Controls.Add(this.valyyuktarih2);
+            this.radPanel4.Controls.Add(this.valymail2);
+            this.radPanel4.Controls.Add(this.valyyetkili2);
             this.radPageViewPage2.Controls.Add(this.radPanel1);
+            this.radPanel1.Controls.Add(this.radLabel4);
             this.radPanel1.Controls.Add(this.radPanel7);
+            this.radPanel1.Controls.Add(this.radLabel3);
+            this.radPanel1.Controls.Add(this.radPanel8);
+            this.radPanel1.Controls.Add(this.radLabel2);
+            this.radPanel1.Controls.Add(this.radPanel9);
+            this.radPanel1.Controls.Add(this.radButton2);
             this.radPanel7.Controls.Add(this.varisgum);
             this.radPanel7.Controls.Add(this.variszip);
             this.radPanel7.Controls.Add(this.cikisgum);
-            this.radPanel7.Controls.Add(this.radLabel48);
-            this.radPanel7.Controls.Add(this.radLabel49);
             this.radPanel7.Controls.Add(this.kalkiszip);
-            this.radPanel7.Controls.Add(this.radLabel50);
-            this.radPanel7.Controls.Add(this.radLabel51);
             this.radPanel7.Controls.Add(this.radLabel52);
             this.radPanel7.Controls.Add(this.radLabel53);
             this.radPanel7.Controls.Add(this.ygitsehir);
@@ -193,13 +191,12 @@ namespace valdevo
             this.radPanel7.Controls.Add(this.varisbolge);
             this.radPanel7.Controls.Add(this.kalkisbolge);
             this.radPanel7.Controls.Add(this.yyuktarih);
-            this.radPanel7.Controls.Add(this.radButton2);
+            this.radPanel7.Controls.Add(this.valyyuktarih);
             this.radPanel7.Controls.Add(this.radLabel54);
             this.radPanel7.Controls.Add(this.radLabel55);
             this.radPanel7.Controls.Add(this.radLabel56);
             this.radPanel7.Controls.Add(this.radLabel57);
             this.radPanel7.Controls.Add(this.radLabel58);
-            this.radPanel7.Controls.Add(this.radPanel8);
             this.radPanel8.Controls.Add(this.volunit);
             this.radPanel8.Controls.Add(this.massunit);
             this.radPanel8.Controls.Add(this.malhacim);
@@ -209,50 +206,24 @@ namespace valdevo
             this.radPanel8.Controls.Add(this.yuklemebicim);
             this.radPanel8.Controls.Add(this.konteyner);
             this.radPanel8.Controls.Add(this.termin);
+            this.radPanel8.Controls.Add(this.vasitaozel);
+            this.radPanel8.Controls.Add(this.ustuste);
             this.radPanel8.Controls.Add(this.radLabel59);
             this.radPanel8.Controls.Add(this.radLabel60);
             this.radPanel8.Controls.Add(this.radLabel61);
             this.radPanel8.Controls.Add(this.radLabel62);
-            this.radPanel8.Controls.Add(this.radLabel63);
             this.radPanel8.Controls.Add(this.radLabel64);
             this.radPanel8.Controls.Add(this.radLabel65);
             this.radPanel8.Controls.Add(this.radLabel66);
             this.radPanel8.Controls.Add(this.radLabel67);
-            this.radPanel8.Controls.Add(this.radPanel9);
             this.radPanel9.Controls.Add(this.ymail);
             this.radPanel9.Controls.Add(this.yyetkili);
-            this.radPanel9.Controls.Add(this.radLabel71);
+            this.radPanel9.Controls.Add(this.ydiger);
+            this.radPanel9.Controls.Add(this.valymail);
+            this.radPanel9.Controls.Add(this.valyyetkili);
             this.radPanel9.Controls.Add(this.radLabel75);
             this.radPanel9.Controls.Add(this.radLabel76);
-            this.radPanel9.Controls.Add(this.PanelContainer);
-            this.PanelContainer.Controls.Add(this.vasitaozel);
-
-            this.radPanel1.Controls.Add(this.radButton1);
-
-            this.radPanel1.Controls.Add(this.ustuste);
-            this.radPanel1.Controls.Add(this.ydiger2);
-            this.radPanel1.Controls.Add(this.radLabel4);
-            this.radPanel1.Controls.Add(this.radLabel3);
-            this.radPanel1.Controls.Add(this.radLabel2);
-            this.radPanel1.Controls.Add(this.radLabel1);
-            this.radPanel1.Controls.Add(this.ydiger);
-            this.radPanel1.Controls.Add(this.valyyuktarih);
-            this.radPanel1.Controls.Add(this.radLabel6);
-            this.radPanel1.Controls.Add(this.valymail);
-            this.radPanel1.Controls.Add(this.valyyetkili);
-            this.radPanel1.Controls.Add(this.radLabel5);
-            this.radPanel1.Controls.Add(this.vallabel4);
-            this.radPanel1.Controls.Add(this.radLabel7);
-            this.radPanel1.Controls.Add(this.radLabel11);
-            this.radPanel1.Controls.Add(this.radLabel8);
-
-            this.radPanel4.Controls.Add(this.valyyuktarih2);
-            this.radPanel4.Controls.Add(this.valymail2);
-            this.radPanel4.Controls.Add(this.valyyetkili2);
-            this.radPanel4.Controls.Add(this.radLabel16);
-            this.radPanel4.Controls.Add(this.radLabel17);
-            this.radPanel4.Controls.Add(this.radLabel18);
-            this.radPanel4.Controls.Add(this.radLabel21);
+            this.radPanel9.Controls.Add(this.radLabel8);
             this.radPanel7.Controls.Add(this.loading);  
             // 
             // radPageViewPage2
@@ -264,18 +235,18 @@ namespace valdevo
             // 
             // radDropDownList4
             // 
-            this.radDropDownList4.Location = new System.Drawing.Point(383, 14);
+            this.radDropDownList4.Location = new System.Drawing.Point(340, 23);
             this.radDropDownList4.Name = "radDropDownList4";
             this.radDropDownList4.RootElement.StretchHorizontally = true;
             this.radDropDownList4.RootElement.StretchVertically = true;
-            this.radDropDownList4.Size = new System.Drawing.Size(207, 20);
+            this.radDropDownList4.Size = new System.Drawing.Size(200, 20);
             this.radDropDownList4.TabIndex = 20;
             this.radDropDownList4.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(this.radDropDownList4_SelectedIndexChanged);
             this.radDropDownList4.SelectedValueChanged += new System.EventHandler(this.radDropDownList4_SelectedValueChanged);
             // 
             // radDropDownList2
             // 
-            this.radDropDownList2.Location = new System.Drawing.Point(384, 43);
+            this.radDropDownList2.Location = new System.Drawing.Point(300, 2);
             this.radDropDownList2.Name = "radDropDownList2";
             this.radDropDownList2.RootElement.StretchHorizontally = true;
             this.radDropDownList2.RootElement.StretchVertically = true;
@@ -285,7 +256,7 @@ namespace valdevo
             // 
             // radDropDownList1
             // 
-            this.radDropDownList1.Location = new System.Drawing.Point(85, 85);
+            this.radDropDownList1.Location = new System.Drawing.Point(12, 2);
             this.radDropDownList1.Name = "radDropDownList1";
             this.radDropDownList1.RootElement.StretchHorizontally = true;
             this.radDropDownList1.RootElement.StretchVertically = true;
@@ -311,31 +282,31 @@ namespace valdevo
             // 
             // ygitsehir2
             // 
-            this.ygitsehir2.Location = new System.Drawing.Point(211, 194);
+            this.ygitsehir2.Location = new System.Drawing.Point(425, 35);
             this.ygitsehir2.Name = "ygitsehir2";
             this.ygitsehir2.RootElement.StretchHorizontally = true;
             this.ygitsehir2.RootElement.StretchVertically = true;
-            this.ygitsehir2.Size = new System.Drawing.Size(177, 20);
+            this.ygitsehir2.Size = new System.Drawing.Size(160, 20);
             this.ygitsehir2.TabIndex = 41;
             // 
             // ybulsehir2
             // 
-            this.ybulsehir2.Location = new System.Drawing.Point(5, 194);
+            this.ybulsehir2.Location = new System.Drawing.Point(130, 35);
             this.ybulsehir2.Name = "ybulsehir2";
             this.ybulsehir2.RootElement.StretchHorizontally = true;
             this.ybulsehir2.RootElement.StretchVertically = true;
-            this.ybulsehir2.Size = new System.Drawing.Size(177, 20);
+            this.ybulsehir2.Size = new System.Drawing.Size(170, 20);
             this.ybulsehir2.TabIndex = 41;
             // 
             // yyuktarih2
             // 
             this.yyuktarih2.CustomFormat = "dd/MM/yyyy";
             this.yyuktarih2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.yyuktarih2.Location = new System.Drawing.Point(413, 65);
+            this.yyuktarih2.Location = new System.Drawing.Point(130, 87);
             this.yyuktarih2.Name = "yyuktarih2";
             this.yyuktarih2.RootElement.StretchHorizontally = true;
             this.yyuktarih2.RootElement.StretchVertically = true;
-            this.yyuktarih2.Size = new System.Drawing.Size(177, 20);
+            this.yyuktarih2.Size = new System.Drawing.Size(170, 20);
             this.yyuktarih2.TabIndex = 30;
             this.yyuktarih2.TabStop = false;
             this.yyuktarih2.Text = "21/06/2017";
@@ -344,15 +315,16 @@ namespace valdevo
             // 
             // radLabel31
             // 
-            this.radLabel31.Location = new System.Drawing.Point(417, 220);
+            this.radLabel31.Location = new System.Drawing.Point(10, 218);
             this.radLabel31.Name = "radLabel31";
+            this.radLabel31.Tag = "note";
             this.radLabel31.Size = new System.Drawing.Size(45, 18);
             this.radLabel31.TabIndex = 22;
             this.radLabel31.Text = "Tonaj :";
             // 
             // radLabel28
             // 
-            this.radLabel28.Location = new System.Drawing.Point(212, 180);
+            this.radLabel28.Location = new System.Drawing.Point(315, 36);
             this.radLabel28.Name = "radLabel28";
             this.radLabel28.Size = new System.Drawing.Size(147, 18);
             this.radLabel28.TabIndex = 0;
@@ -360,7 +332,7 @@ namespace valdevo
             // 
             // radLabel27
             // 
-            this.radLabel27.Location = new System.Drawing.Point(6, 180);
+            this.radLabel27.Location = new System.Drawing.Point(10, 36);
             this.radLabel27.Name = "radLabel27";
             this.radLabel27.Size = new System.Drawing.Size(151, 18);
             this.radLabel27.TabIndex = 0;
@@ -368,8 +340,9 @@ namespace valdevo
             // 
             // volunit2
             // 
-            this.volunit2.Location = new System.Drawing.Point(524, 238);
+            this.volunit2.Location = new System.Drawing.Point(520, 139);
             this.volunit2.Name = "volunit2";
+            this.volunit2.Tag = "volume";
             this.volunit2.RootElement.StretchHorizontally = true;
             this.volunit2.RootElement.StretchVertically = true;
             this.volunit2.Size = new System.Drawing.Size(65, 20);
@@ -377,8 +350,9 @@ namespace valdevo
             // 
             // massunit2
             // 
-            this.massunit2.Location = new System.Drawing.Point(524, 216);
+            this.massunit2.Location = new System.Drawing.Point(235, 139);
             this.massunit2.Name = "massunit2";
+            this.massunit2.Tag = "weight";
             this.massunit2.RootElement.StretchHorizontally = true;
             this.massunit2.RootElement.StretchVertically = true;
             this.massunit2.Size = new System.Drawing.Size(65, 20);
@@ -386,77 +360,83 @@ namespace valdevo
             // 
             // malhacim2
             // 
-            this.malhacim2.Location = new System.Drawing.Point(383, 238);
+            this.malhacim2.Location = new System.Drawing.Point(425, 139);
             this.malhacim2.Name = "malhacim2";
             this.malhacim2.RootElement.StretchHorizontally = true;
             this.malhacim2.RootElement.StretchVertically = true;
-            this.malhacim2.Size = new System.Drawing.Size(72, 20);
+            this.malhacim2.Size = new System.Drawing.Size(90, 20);
             this.malhacim2.TabIndex = 21;
             this.malhacim2.TextChanged += new System.EventHandler(this.maltonaj2_TextChanged);
             // 
             // maltonaj2
             // 
-            this.maltonaj2.Location = new System.Drawing.Point(383, 216);
+            this.maltonaj2.Location = new System.Drawing.Point(130, 139);
             this.maltonaj2.Name = "maltonaj2";
             this.maltonaj2.RootElement.StretchHorizontally = true;
             this.maltonaj2.RootElement.StretchVertically = true;
-            this.maltonaj2.Size = new System.Drawing.Size(54, 20);
+            this.maltonaj2.Size = new System.Drawing.Size(100, 20);
             this.maltonaj2.TabIndex = 21;
             this.maltonaj2.TextChanged += new System.EventHandler(this.maltonaj2_TextChanged);
             // 
             // malcins2
             // 
-            this.malcins2.Location = new System.Drawing.Point(5, 128);
+            this.malcins2.Location = new System.Drawing.Point(130, 113);
             this.malcins2.Name = "malcins2";
+            this.malcins2.Tag = "malcins";
             this.malcins2.RootElement.StretchHorizontally = true;
             this.malcins2.RootElement.StretchVertically = true;
-            this.malcins2.Size = new System.Drawing.Size(178, 20);
+            this.malcins2.Size = new System.Drawing.Size(170, 20);
             this.malcins2.TabIndex = 19;
             // 
             // yuklemebicim2
             // 
-            this.yuklemebicim2.Location = new System.Drawing.Point(3, 150);
+            this.yuklemebicim2.Location = new System.Drawing.Point(425, 113);
             this.yuklemebicim2.Name = "yuklemebicim2";
+            this.yuklemebicim2.Tag = "yuklemebicim";
             this.yuklemebicim2.RootElement.StretchHorizontally = true;
             this.yuklemebicim2.RootElement.StretchVertically = true;
-            this.yuklemebicim2.Size = new System.Drawing.Size(178, 20);
+            this.yuklemebicim2.Size = new System.Drawing.Size(160, 20);
             this.yuklemebicim2.TabIndex = 19;
             // 
             // radLabel25
             // 
-            this.radLabel25.Location = new System.Drawing.Point(8, 262);
+            this.radLabel25.Location = new System.Drawing.Point(10, 192);
             this.radLabel25.Name = "radLabel25";
+            this.radLabel25.Tag = "email";
             this.radLabel25.Size = new System.Drawing.Size(111, 18);
             this.radLabel25.TabIndex = 0;
             this.radLabel25.Text = "E-Posta Adresiniz :";
             // 
             // radLabel24
             // 
-            this.radLabel24.Location = new System.Drawing.Point(8, 240);
+            this.radLabel24.Location = new System.Drawing.Point(10, 166);
             this.radLabel24.Name = "radLabel24";
+            this.radLabel24.Tag = "yourname";
             this.radLabel24.Size = new System.Drawing.Size(117, 18);
             this.radLabel24.TabIndex = 0;
             this.radLabel24.Text = "Adınız, Soyadınız :";
             // 
             // radLabel20
             // 
-            this.radLabel20.Location = new System.Drawing.Point(7, 105);
+            this.radLabel20.Location = new System.Drawing.Point(10, 88);
             this.radLabel20.Name = "radLabel20";
+            this.radLabel20.Tag = "date";
             this.radLabel20.Size = new System.Drawing.Size(154, 18);
             this.radLabel20.TabIndex = 0;
             this.radLabel20.Text = "Yol Tipi (Gidiş-Dönüş, E.T.) :";
             // 
             // radLabel19
             // 
-            this.radLabel19.Location = new System.Drawing.Point(7, 131);
+            this.radLabel19.Location = new System.Drawing.Point(10, 114);
             this.radLabel19.Name = "radLabel19";
+            this.radLabel19.Tag = "materialtype";
             this.radLabel19.Size = new System.Drawing.Size(102, 18);
             this.radLabel19.TabIndex = 0;
             this.radLabel19.Text = "Eşya Cinsi Tercihi :";
             // 
             // radPanel4
             // 
-            this.radPanel4.Location = new System.Drawing.Point(12, 6);
+            this.radPanel4.Location = new System.Drawing.Point(0, 0);
             this.radPanel4.Name = "radPanel4";
             this.radPanel4.RootElement.StretchHorizontally = true;
             this.radPanel4.RootElement.StretchVertically = true;
@@ -465,44 +445,47 @@ namespace valdevo
             // 
             // ymail2
             // 
-            this.ymail2.Location = new System.Drawing.Point(383, 259);
+            this.ymail2.Location = new System.Drawing.Point(130, 191);
             this.ymail2.Name = "ymail2";
             this.ymail2.RootElement.StretchHorizontally = true;
             this.ymail2.RootElement.StretchVertically = true;
-            this.ymail2.Size = new System.Drawing.Size(177, 20);
+            this.ymail2.Size = new System.Drawing.Size(170, 20);
             this.ymail2.TabIndex = 18;
             this.ymail2.TextChanged += new System.EventHandler(this.ymail2_TextChanged);
             // 
             // yyetkili2
             // 
-            this.yyetkili2.Location = new System.Drawing.Point(383, 237);
+            this.yyetkili2.Location = new System.Drawing.Point(130, 165);
             this.yyetkili2.Name = "yyetkili2";
             this.yyetkili2.RootElement.StretchHorizontally = true;
             this.yyetkili2.RootElement.StretchVertically = true;
-            this.yyetkili2.Size = new System.Drawing.Size(177, 20);
+            this.yyetkili2.Size = new System.Drawing.Size(170, 20);
             this.yyetkili2.TabIndex = 16;
             this.yyetkili2.TextChanged += new System.EventHandler(this.yyetkili2_TextChanged);
             // 
             // radLabel14
             // 
-            this.radLabel14.Location = new System.Drawing.Point(297, 153);
+            this.radLabel14.Location = new System.Drawing.Point(315, 114);
             this.radLabel14.Name = "radLabel14";
+            this.radLabel14.Tag = "placementtype";
             this.radLabel14.Size = new System.Drawing.Size(109, 18);
             this.radLabel14.TabIndex = 0;
             this.radLabel14.Text = "Yükleme Biçimi :";
             // 
             // radLabel10
             // 
-            this.radLabel10.Location = new System.Drawing.Point(298, 236);
+            this.radLabel10.Location = new System.Drawing.Point(315, 140);
             this.radLabel10.Name = "radLabel10";
+            this.radLabel10.Tag = "volume";
             this.radLabel10.Size = new System.Drawing.Size(78, 18);
             this.radLabel10.TabIndex = 0;
             this.radLabel10.Text = "Mal Hacim :";
             // 
             // radLabel9
             // 
-            this.radLabel9.Location = new System.Drawing.Point(298, 214);
+            this.radLabel9.Location = new System.Drawing.Point(10, 140);
             this.radLabel9.Name = "radLabel9";
+            this.radLabel9.Tag = "weight";
             this.radLabel9.Size = new System.Drawing.Size(85, 18);
             this.radLabel9.TabIndex = 0;
             this.radLabel9.Text = "Mal Ağırlık :";
@@ -525,9 +508,9 @@ namespace valdevo
             // 
             // kalkisbolge2
             // 
-            this.kalkisbolge2.Location = new System.Drawing.Point(5, 150);
+            this.kalkisbolge2.Location = new System.Drawing.Point(130, 61);
             this.kalkisbolge2.Name = "kalkisbolge2";
-            this.kalkisbolge2.Size = new System.Drawing.Size(177, 20);
+            this.kalkisbolge2.Size = new System.Drawing.Size(170, 20);
             this.kalkisbolge2.TabIndex = 9;
             // 
             // radTextBox5
@@ -539,20 +522,20 @@ namespace valdevo
             // 
             // radDropDownList3
             // 
-            this.radDropDownList3.Location = new System.Drawing.Point(8, 20);
+            this.radDropDownList3.Location = new System.Drawing.Point(60, 23);
             this.radDropDownList3.Name = "radDropDownList3";
             this.radDropDownList3.RootElement.StretchHorizontally = true;
             this.radDropDownList3.RootElement.StretchVertically = true;
-            this.radDropDownList3.Size = new System.Drawing.Size(580, 20);
+            this.radDropDownList3.Size = new System.Drawing.Size(200, 20);
             this.radDropDownList3.TabIndex = 22;
             this.radDropDownList3.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(this.radDropDownList4_SelectedIndexChanged);
             this.radDropDownList3.SelectedValueChanged += new System.EventHandler(this.radDropDownList3_SelectedValueChanged);
             // 
             // varisbolge2
             // 
-            this.varisbolge2.Location = new System.Drawing.Point(211, 85);
+            this.varisbolge2.Location = new System.Drawing.Point(425, 61);
             this.varisbolge2.Name = "varisbolge2";
-            this.varisbolge2.Size = new System.Drawing.Size(177, 20);
+            this.varisbolge2.Size = new System.Drawing.Size(160, 20);
             this.varisbolge2.TabIndex = 1;
             // 
             // radTextBox8
@@ -568,46 +551,48 @@ namespace valdevo
             this.radPanel1.Name = "radPanel1";
             this.radPanel1.RootElement.StretchHorizontally = true;
             this.radPanel1.RootElement.StretchVertically = true;
-            this.radPanel1.Size = new System.Drawing.Size(604, 315);
+            this.radPanel1.Size = new System.Drawing.Size(604, 535);
             this.radPanel1.TabIndex = 0;
             // 
             // radPanel7
             // 
-            this.radPanel7.Location = new System.Drawing.Point(7, -1);
+            this.radPanel7.Location = new System.Drawing.Point(0, 22);
             this.radPanel7.Name = "radPanel7";
             this.radPanel7.RootElement.StretchHorizontally = true;
             this.radPanel7.RootElement.StretchVertically = true;
-            this.radPanel7.Size = new System.Drawing.Size(589, 313);
+            this.radPanel7.Size = new System.Drawing.Size(604, 175);
             this.radPanel7.TabIndex = 0;
             // 
             // varisgum
             // 
             this.varisgum.Enabled = false;
-            this.varisgum.Location = new System.Drawing.Point(212, 172);
+            this.varisgum.Location = new System.Drawing.Point(305, 122);
             this.varisgum.Name = "varisgum";
+            this.varisgum.Tag = "15";
             this.varisgum.RootElement.StretchHorizontally = true;
             this.varisgum.RootElement.StretchVertically = true;
-            this.varisgum.Size = new System.Drawing.Size(177, 20);
+            this.varisgum.Size = new System.Drawing.Size(290, 20);
             this.varisgum.TabIndex = 47;
             // 
             // variszip
             // 
             this.variszip.Enabled = false;
-            this.variszip.Location = new System.Drawing.Point(211, 128);
+            this.variszip.Location = new System.Drawing.Point(400, 75);
             this.variszip.Name = "variszip";
             this.variszip.RootElement.StretchHorizontally = true;
             this.variszip.RootElement.StretchVertically = true;
-            this.variszip.Size = new System.Drawing.Size(177, 20);
+            this.variszip.Size = new System.Drawing.Size(195, 20);
             this.variszip.TabIndex = 46;
             // 
             // cikisgum
             // 
             this.cikisgum.Enabled = false;
-            this.cikisgum.Location = new System.Drawing.Point(5, 172);
+            this.cikisgum.Location = new System.Drawing.Point(5, 122);
             this.cikisgum.Name = "cikisgum";
+            this.cikisgum.Tag = "14";
             this.cikisgum.RootElement.StretchHorizontally = true;
             this.cikisgum.RootElement.StretchVertically = true;
-            this.cikisgum.Size = new System.Drawing.Size(177, 20);
+            this.cikisgum.Size = new System.Drawing.Size(290, 20);
             this.cikisgum.TabIndex = 45;
             // 
             // radLabel48
@@ -629,11 +614,11 @@ namespace valdevo
             // kalkiszip
             // 
             this.kalkiszip.Enabled = false;
-            this.kalkiszip.Location = new System.Drawing.Point(5, 128);
+            this.kalkiszip.Location = new System.Drawing.Point(100, 75);
             this.kalkiszip.Name = "kalkiszip";
             this.kalkiszip.RootElement.StretchHorizontally = true;
             this.kalkiszip.RootElement.StretchVertically = true;
-            this.kalkiszip.Size = new System.Drawing.Size(177, 20);
+            this.kalkiszip.Size = new System.Drawing.Size(195, 20);
             this.kalkiszip.TabIndex = 16;
             // 
             // radLabel50
@@ -654,61 +639,65 @@ namespace valdevo
             // 
             // radLabel52
             // 
-            this.radLabel52.Location = new System.Drawing.Point(213, 107);
+            this.radLabel52.Location = new System.Drawing.Point(305, 77);
             this.radLabel52.Name = "radLabel52";
+            this.radLabel52.Tag = "zipcode";
             this.radLabel52.Size = new System.Drawing.Size(110, 18);
             this.radLabel52.TabIndex = 0;
             this.radLabel52.Text = "Varış Bölgesi Filtre :";
             // 
             // radLabel53
             // 
-            this.radLabel53.Location = new System.Drawing.Point(8, 108);
+            this.radLabel53.Location = new System.Drawing.Point(5, 77);
             this.radLabel53.Name = "radLabel53";
+            this.radLabel53.Tag = "zipcode";
             this.radLabel53.Size = new System.Drawing.Size(113, 18);
             this.radLabel53.TabIndex = 0;
             this.radLabel53.Text = "Kalkış Bölgesi Filtre :";
             // 
             // ygitsehir
             // 
-            this.ygitsehir.Location = new System.Drawing.Point(212, 43);
+            this.ygitsehir.Location = new System.Drawing.Point(305, 25);
             this.ygitsehir.Name = "ygitsehir";
+            this.ygitsehir.Tag = "13";
             this.ygitsehir.RootElement.StretchHorizontally = true;
             this.ygitsehir.RootElement.StretchVertically = true;
-            this.ygitsehir.Size = new System.Drawing.Size(177, 20);
+            this.ygitsehir.Size = new System.Drawing.Size(290, 20);
             this.ygitsehir.TabIndex = 41;
             // 
             // ybulsehir
             // 
-            this.ybulsehir.Location = new System.Drawing.Point(6, 42);
+            this.ybulsehir.Location = new System.Drawing.Point(5, 25);
             this.ybulsehir.Name = "ybulsehir";
+            this.ybulsehir.Tag = "12";
             this.ybulsehir.RootElement.StretchHorizontally = true;
             this.ybulsehir.RootElement.StretchVertically = true;
-            this.ybulsehir.Size = new System.Drawing.Size(177, 20);
+            this.ybulsehir.Size = new System.Drawing.Size(290, 20);
             this.ybulsehir.TabIndex = 41;
             // 
             // varisbolge
             // 
-            this.varisbolge.Location = new System.Drawing.Point(212, 128);
+            this.varisbolge.Location = new System.Drawing.Point(305, 50);
             this.varisbolge.Name = "varisbolge";
-            this.varisbolge.Size = new System.Drawing.Size(177, 20);
+            this.varisbolge.Size = new System.Drawing.Size(290, 20);
             this.varisbolge.TabIndex = 4;
             // 
             // kalkisbolge
             // 
-            this.kalkisbolge.Location = new System.Drawing.Point(6, 129);
+            this.kalkisbolge.Location = new System.Drawing.Point(5, 50);
             this.kalkisbolge.Name = "kalkisbolge";
-            this.kalkisbolge.Size = new System.Drawing.Size(177, 20);
+            this.kalkisbolge.Size = new System.Drawing.Size(290, 20);
             this.kalkisbolge.TabIndex = 5;
             // 
             // yyuktarih
             // 
             this.yyuktarih.CustomFormat = "dd/MM/yyyy";
             this.yyuktarih.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.yyuktarih.Location = new System.Drawing.Point(8, 85);
+            this.yyuktarih.Location = new System.Drawing.Point(100, 150);
             this.yyuktarih.Name = "yyuktarih";
             this.yyuktarih.RootElement.StretchHorizontally = true;
             this.yyuktarih.RootElement.StretchVertically = true;
-            this.yyuktarih.Size = new System.Drawing.Size(380, 20);
+            this.yyuktarih.Size = new System.Drawing.Size(195, 20);
             this.yyuktarih.TabIndex = 30;
             this.yyuktarih.TabStop = false;
             this.yyuktarih.Text = "21/06/2017";
@@ -718,26 +707,27 @@ namespace valdevo
             // radButton2
             // 
             this.radButton2.Font = new System.Drawing.Font("Trebuchet MS", 12F);
-            this.radButton2.Location = new System.Drawing.Point(5, 271);
+            this.radButton2.Location = new System.Drawing.Point(0, 505);
             this.radButton2.Name = "radButton2";
             this.radButton2.RootElement.StretchHorizontally = true;
             this.radButton2.RootElement.StretchVertically = true;
-            this.radButton2.Size = new System.Drawing.Size(583, 25);
+            this.radButton2.Size = new System.Drawing.Size(604, 26);
             this.radButton2.TabIndex = 18;
             this.radButton2.Text = "Send Request";
             this.radButton2.Click += new System.EventHandler(this.radButton2_Click);
             // 
             // radLabel54
             // 
-            this.radLabel54.Location = new System.Drawing.Point(8, 43);
+            this.radLabel54.Location = new System.Drawing.Point(5, 152);
             this.radLabel54.Name = "radLabel54";
+            this.radLabel54.Tag = "date";
             this.radLabel54.Size = new System.Drawing.Size(150, 18);
             this.radLabel54.TabIndex = 0;
             this.radLabel54.Text = "Kalkış - İl/Ülke/Bölge/Posta Kodu :";
             // 
             // radLabel55
             // 
-            this.radLabel55.Location = new System.Drawing.Point(212, 110);
+            this.radLabel55.Location = new System.Drawing.Point(305, 102);
             this.radLabel55.Name = "radLabel55";
             this.radLabel55.Size = new System.Drawing.Size(147, 18);
             this.radLabel55.TabIndex = 0;
@@ -745,7 +735,7 @@ namespace valdevo
             // 
             // radLabel56
             // 
-            this.radLabel56.Location = new System.Drawing.Point(8, 22);
+            this.radLabel56.Location = new System.Drawing.Point(5, 102);
             this.radLabel56.Name = "radLabel56";
             this.radLabel56.Size = new System.Drawing.Size(151, 18);
             this.radLabel56.TabIndex = 0;
@@ -753,7 +743,7 @@ namespace valdevo
             // 
             // radLabel57
             // 
-            this.radLabel57.Location = new System.Drawing.Point(418, 22);
+            this.radLabel57.Location = new System.Drawing.Point(305, 5);
             this.radLabel57.Name = "radLabel57";
             this.radLabel57.Size = new System.Drawing.Size(147, 18);
             this.radLabel57.TabIndex = 0;
@@ -761,7 +751,7 @@ namespace valdevo
             // 
             // radLabel58
             // 
-            this.radLabel58.Location = new System.Drawing.Point(6, 108);
+            this.radLabel58.Location = new System.Drawing.Point(5, 5);
             this.radLabel58.Name = "radLabel58";
             this.radLabel58.Size = new System.Drawing.Size(110, 18);
             this.radLabel58.TabIndex = 0;
@@ -769,124 +759,137 @@ namespace valdevo
             // 
             // radPanel8
             // 
-            this.radPanel8.Location = new System.Drawing.Point(7, -1);
+            this.radPanel8.Location = new System.Drawing.Point(0, 222);
             this.radPanel8.Name = "radPanel8";
             this.radPanel8.RootElement.StretchHorizontally = true;
             this.radPanel8.RootElement.StretchVertically = true;
-            this.radPanel8.Size = new System.Drawing.Size(589, 313);
+            this.radPanel8.Size = new System.Drawing.Size(604, 135);
             this.radPanel8.TabIndex = 0;
             // 
             // volunit
             // 
-            this.volunit.Location = new System.Drawing.Point(501, 196);
+            this.volunit.Location = new System.Drawing.Point(525, 83);
             this.volunit.Name = "volunit";
+            this.volunit.Tag = "volume";
             this.volunit.RootElement.StretchHorizontally = true;
             this.volunit.RootElement.StretchVertically = true;
-            this.volunit.Size = new System.Drawing.Size(81, 20);
+            this.volunit.Size = new System.Drawing.Size(70, 20);
             this.volunit.TabIndex = 18;
             // 
             // massunit
             // 
-            this.massunit.Location = new System.Drawing.Point(501, 174);
+            this.massunit.Location = new System.Drawing.Point(225, 83);
             this.massunit.Name = "massunit";
+            this.massunit.Tag = "weight";
             this.massunit.RootElement.StretchHorizontally = true;
             this.massunit.RootElement.StretchVertically = true;
-            this.massunit.Size = new System.Drawing.Size(81, 20);
+            this.massunit.Size = new System.Drawing.Size(70, 20);
             this.massunit.TabIndex = 17;
             // 
             // malhacim
             // 
-            this.malhacim.Location = new System.Drawing.Point(298, 196);
+            this.malhacim.Location = new System.Drawing.Point(410, 83);
             this.malhacim.Name = "malhacim";
+            this.malhacim.Tag = "10";
             this.malhacim.RootElement.StretchHorizontally = true;
             this.malhacim.RootElement.StretchVertically = true;
-            this.malhacim.Size = new System.Drawing.Size(199, 20);
+            this.malhacim.Size = new System.Drawing.Size(110, 20);
             this.malhacim.TabIndex = 21;
             this.malhacim.TextChanged += new System.EventHandler(this.maltonaj2_TextChanged);
             // 
             // maltonaj
             // 
-            this.maltonaj.Location = new System.Drawing.Point(298, 174);
+            this.maltonaj.Location = new System.Drawing.Point(110, 83);
             this.maltonaj.Name = "maltonaj";
+            this.maltonaj.Tag = "9";
             this.maltonaj.RootElement.StretchHorizontally = true;
             this.maltonaj.RootElement.StretchVertically = true;
-            this.maltonaj.Size = new System.Drawing.Size(199, 20);
+            this.maltonaj.Size = new System.Drawing.Size(110, 20);
             this.maltonaj.TabIndex = 21;
             this.maltonaj.TextChanged += new System.EventHandler(this.maltonaj2_TextChanged);
             // 
             // ambalaj
             // 
-            this.ambalaj.Location = new System.Drawing.Point(298, 129);
+            this.ambalaj.Location = new System.Drawing.Point(110, 57);
             this.ambalaj.Name = "ambalaj";
+            this.ambalaj.Tag = "8";
             this.ambalaj.RootElement.StretchHorizontally = true;
             this.ambalaj.RootElement.StretchVertically = true;
-            this.ambalaj.Size = new System.Drawing.Size(284, 20);
+            this.ambalaj.Size = new System.Drawing.Size(185, 20);
             this.ambalaj.TabIndex = 20;
             // 
             // malcins
             // 
-            this.malcins.Location = new System.Drawing.Point(147, 174);
+            this.malcins.Location = new System.Drawing.Point(410, 31);
             this.malcins.Name = "malcins";
+            this.malcins.Tag = "7";
             this.malcins.RootElement.StretchHorizontally = true;
             this.malcins.RootElement.StretchVertically = true;
-            this.malcins.Size = new System.Drawing.Size(142, 20);
+            this.malcins.Size = new System.Drawing.Size(185, 20);
             this.malcins.TabIndex = 19;
             // 
             // yuklemebicim
             // 
-            this.yuklemebicim.Location = new System.Drawing.Point(298, 152);
+            this.yuklemebicim.Location = new System.Drawing.Point(110, 31);
             this.yuklemebicim.Name = "yuklemebicim";
+            this.yuklemebicim.Tag = "6";
             this.yuklemebicim.RootElement.StretchHorizontally = true;
             this.yuklemebicim.RootElement.StretchVertically = true;
-            this.yuklemebicim.Size = new System.Drawing.Size(284, 20);
+            this.yuklemebicim.Size = new System.Drawing.Size(185, 20);
             this.yuklemebicim.TabIndex = 19;
             // 
             // konteyner
             // 
-            this.konteyner.Location = new System.Drawing.Point(8, 129);
+            this.konteyner.Location = new System.Drawing.Point(410, 5);
             this.konteyner.Name = "konteyner";
+            this.konteyner.Tag = "5";
             this.konteyner.RootElement.StretchHorizontally = true;
             this.konteyner.RootElement.StretchVertically = true;
-            this.konteyner.Size = new System.Drawing.Size(283, 20);
+            this.konteyner.Size = new System.Drawing.Size(185, 20);
             this.konteyner.TabIndex = 19;
             // 
             // termin
             // 
-            this.termin.Location = new System.Drawing.Point(8, 148);
+            this.termin.Location = new System.Drawing.Point(110, 5);
             this.termin.Name = "termin";
+            this.termin.Tag = "3";
             this.termin.RootElement.StretchHorizontally = true;
             this.termin.RootElement.StretchVertically = true;
-            this.termin.Size = new System.Drawing.Size(283, 20);
+            this.termin.Size = new System.Drawing.Size(185, 20);
             this.termin.TabIndex = 19;
             // 
             // radLabel59
             // 
-            this.radLabel59.Location = new System.Drawing.Point(8, 108);
+            this.radLabel59.Location = new System.Drawing.Point(305, 59);
             this.radLabel59.Name = "radLabel59";
+            this.radLabel59.Tag = "vehicletype";
             this.radLabel59.Size = new System.Drawing.Size(116, 18);
             this.radLabel59.TabIndex = 0;
             this.radLabel59.Text = "Ülke Geçiş Seçenegi";
             // 
             // radLabel60
             // 
-            this.radLabel60.Location = new System.Drawing.Point(7, 172);
+            this.radLabel60.Location = new System.Drawing.Point(305, 33);
             this.radLabel60.Name = "radLabel60";
+            this.radLabel60.Tag = "materialtype";
             this.radLabel60.Size = new System.Drawing.Size(102, 18);
             this.radLabel60.TabIndex = 0;
             this.radLabel60.Text = "Eşya Cinsi Tercihi :";
             // 
             // radLabel61
             // 
-            this.radLabel61.Location = new System.Drawing.Point(7, 147);
+            this.radLabel61.Location = new System.Drawing.Point(5, 7);
             this.radLabel61.Name = "radLabel61";
+            this.radLabel61.Tag = "timing";
             this.radLabel61.Size = new System.Drawing.Size(44, 18);
             this.radLabel61.TabIndex = 0;
             this.radLabel61.Text = "Tercih:";
             // 
             // radLabel62
             // 
-            this.radLabel62.Location = new System.Drawing.Point(300, 107);
+            this.radLabel62.Location = new System.Drawing.Point(5, 33);
             this.radLabel62.Name = "radLabel62";
+            this.radLabel62.Tag = "placementtype";
             this.radLabel62.Size = new System.Drawing.Size(115, 18);
             this.radLabel62.TabIndex = 0;
             this.radLabel62.Text = "Yük Tipi(Parsiyel,FTL):";
@@ -901,32 +904,36 @@ namespace valdevo
             // 
             // radLabel64
             // 
-            this.radLabel64.Location = new System.Drawing.Point(300, 196);
+            this.radLabel64.Location = new System.Drawing.Point(305, 85);
             this.radLabel64.Name = "radLabel64";
+            this.radLabel64.Tag = "volume";
             this.radLabel64.Size = new System.Drawing.Size(79, 18);
             this.radLabel64.TabIndex = 0;
             this.radLabel64.Text = "Mal Hacim :";
             // 
             // radLabel65
             // 
-            this.radLabel65.Location = new System.Drawing.Point(300, 174);
+            this.radLabel65.Location = new System.Drawing.Point(5, 85);
             this.radLabel65.Name = "radLabel65";
+            this.radLabel65.Tag = "weight";
             this.radLabel65.Size = new System.Drawing.Size(93, 18);
             this.radLabel65.TabIndex = 0;
             this.radLabel65.Text = "Mal Ağırlık :";
             // 
             // radLabel66
             // 
-            this.radLabel66.Location = new System.Drawing.Point(147, 129);
+            this.radLabel66.Location = new System.Drawing.Point(5, 59);
             this.radLabel66.Name = "radLabel66";
+            this.radLabel66.Tag = "packing";
             this.radLabel66.Size = new System.Drawing.Size(80, 18);
             this.radLabel66.TabIndex = 0;
             this.radLabel66.Text = "Ambalaj Tipi:";
             // 
             // radLabel67
             // 
-            this.radLabel67.Location = new System.Drawing.Point(147, 153);
+            this.radLabel67.Location = new System.Drawing.Point(305, 7);
             this.radLabel67.Name = "radLabel67";
+            this.radLabel67.Tag = "container";
             this.radLabel67.Size = new System.Drawing.Size(117, 18);
             this.radLabel67.TabIndex = 0;
             this.radLabel67.Text = "Konteyner Tercihi :";
@@ -934,30 +941,32 @@ namespace valdevo
             // radPanel9
             // 
             this.radPanel9.AllowDrop = true;
-            this.radPanel9.Location = new System.Drawing.Point(7, -1);
+            this.radPanel9.Location = new System.Drawing.Point(0, 382);
             this.radPanel9.Name = "radPanel9";
             this.radPanel9.RootElement.StretchHorizontally = true;
             this.radPanel9.RootElement.StretchVertically = true;
-            this.radPanel9.Size = new System.Drawing.Size(589, 313);
+            this.radPanel9.Size = new System.Drawing.Size(604, 115);
             this.radPanel9.TabIndex = 0;
             // 
             // ymail
             // 
-            this.ymail.Location = new System.Drawing.Point(384, 267);
+            this.ymail.Location = new System.Drawing.Point(110, 31);
             this.ymail.Name = "ymail";
+            this.ymail.Tag = "1";
             this.ymail.RootElement.StretchHorizontally = true;
             this.ymail.RootElement.StretchVertically = true;
-            this.ymail.Size = new System.Drawing.Size(198, 20);
+            this.ymail.Size = new System.Drawing.Size(185, 20);
             this.ymail.TabIndex = 18;
             this.ymail.TextChanged += new System.EventHandler(this.ymail_TextChanged);
             // 
             // yyetkili
             // 
-            this.yyetkili.Location = new System.Drawing.Point(384, 245);
+            this.yyetkili.Location = new System.Drawing.Point(110, 5);
             this.yyetkili.Name = "yyetkili";
+            this.yyetkili.Tag = "0";
             this.yyetkili.RootElement.StretchHorizontally = true;
             this.yyetkili.RootElement.StretchVertically = true;
-            this.yyetkili.Size = new System.Drawing.Size(198, 20);
+            this.yyetkili.Size = new System.Drawing.Size(185, 20);
             this.yyetkili.TabIndex = 16;
             this.yyetkili.TextChanged += new System.EventHandler(this.yyetkili_TextChanged);
             // 
@@ -971,27 +980,30 @@ namespace valdevo
             // 
             // radLabel75
             // 
-            this.radLabel75.Location = new System.Drawing.Point(8, 270);
+            this.radLabel75.Location = new System.Drawing.Point(5, 33);
             this.radLabel75.Name = "radLabel75";
+            this.radLabel75.Tag = "email";
             this.radLabel75.Size = new System.Drawing.Size(111, 18);
             this.radLabel75.TabIndex = 0;
             this.radLabel75.Text = "E-Posta Adresiniz :";
             // 
             // radLabel76
             // 
-            this.radLabel76.Location = new System.Drawing.Point(8, 248);
+            this.radLabel76.Location = new System.Drawing.Point(5, 7);
             this.radLabel76.Name = "radLabel76";
+            this.radLabel76.Tag = "yourname";
             this.radLabel76.Size = new System.Drawing.Size(117, 18);
             this.radLabel76.TabIndex = 0;
             this.radLabel76.Text = "Adınız, Soyadınız :";
             // 
             // vasitaozel
             // 
-            this.vasitaozel.Location = new System.Drawing.Point(14, 130);
+            this.vasitaozel.Location = new System.Drawing.Point(410, 57);
             this.vasitaozel.Name = "vasitaozel";
+            this.vasitaozel.Tag = "4";
             this.vasitaozel.RootElement.StretchHorizontally = true;
             this.vasitaozel.RootElement.StretchVertically = true;
-            this.vasitaozel.Size = new System.Drawing.Size(255, 20);
+            this.vasitaozel.Size = new System.Drawing.Size(185, 20);
             this.vasitaozel.TabIndex = 19;
             // 
             // PanelContainer
@@ -1010,31 +1022,32 @@ namespace valdevo
             // radButton1
             // 
             this.radButton1.Font = new System.Drawing.Font("Trebuchet MS", 12F);
-            this.radButton1.Location = new System.Drawing.Point(6, 281);
+            this.radButton1.Location = new System.Drawing.Point(10, 275);
             this.radButton1.Name = "radButton1";
             this.radButton1.RootElement.StretchHorizontally = true;
             this.radButton1.RootElement.StretchVertically = true;
-            this.radButton1.Size = new System.Drawing.Size(595, 26);
+            this.radButton1.Size = new System.Drawing.Size(575, 26);
             this.radButton1.TabIndex = 48;
             this.radButton1.Text = "Send Request";
             this.radButton1.Click += new System.EventHandler(this.radButton1_Click);
             // 
             // ustuste
             // 
-            this.ustuste.Location = new System.Drawing.Point(7, 217);
+            this.ustuste.Location = new System.Drawing.Point(5, 109);
             this.ustuste.Name = "ustuste";
-            this.ustuste.Size = new System.Drawing.Size(96, 18);
+            this.ustuste.Tag = "stackable";
+            this.ustuste.Size = new System.Drawing.Size(150, 18);
             this.ustuste.TabIndex = 47;
             this.ustuste.Text = "Ust Uste Yukle";
             // 
             // ydiger2
             // 
-            this.ydiger2.Location = new System.Drawing.Point(7, 297);
+            this.ydiger2.Location = new System.Drawing.Point(130, 217);
             this.ydiger2.Multiline = true;
             this.ydiger2.Name = "ydiger2";
             this.ydiger2.RootElement.StretchHorizontally = true;
             this.ydiger2.RootElement.StretchVertically = true;
-            this.ydiger2.Size = new System.Drawing.Size(589, 64);
+            this.ydiger2.Size = new System.Drawing.Size(455, 50);
             this.ydiger2.TabIndex = 22;
             
 
@@ -1042,7 +1055,7 @@ namespace valdevo
             // 
             // radLabel4
             // 
-            this.radLabel4.Location = new System.Drawing.Point(7, 25);
+            this.radLabel4.Location = new System.Drawing.Point(0, 2);
             this.radLabel4.Name = "radLabel4";
             this.radLabel4.Size = new System.Drawing.Size(69, 18);
             this.radLabel4.TabIndex = 0;
@@ -1050,7 +1063,7 @@ namespace valdevo
             // 
             // radLabel3
             // 
-            this.radLabel3.Location = new System.Drawing.Point(7, 69);
+            this.radLabel3.Location = new System.Drawing.Point(0, 202);
             this.radLabel3.Name = "radLabel3";
             this.radLabel3.Size = new System.Drawing.Size(121, 18);
             this.radLabel3.TabIndex = 0;
@@ -1058,7 +1071,7 @@ namespace valdevo
             // 
             // radLabel2
             // 
-            this.radLabel2.Location = new System.Drawing.Point(303, 117);
+            this.radLabel2.Location = new System.Drawing.Point(0, 362);
             this.radLabel2.Name = "radLabel2";
             this.radLabel2.Size = new System.Drawing.Size(108, 18);
             this.radLabel2.TabIndex = 0;
@@ -1066,7 +1079,7 @@ namespace valdevo
             // 
             // radLabel1
             // 
-            this.radLabel1.Location = new System.Drawing.Point(8, 117);
+            this.radLabel1.Location = new System.Drawing.Point(10, 8);
             this.radLabel1.Name = "radLabel1";
             this.radLabel1.Size = new System.Drawing.Size(66, 18);
             this.radLabel1.TabIndex = 0;
@@ -1074,19 +1087,19 @@ namespace valdevo
             // 
             // ydiger
             // 
-            this.ydiger.Location = new System.Drawing.Point(7, 233);
+            this.ydiger.Location = new System.Drawing.Point(110, 57);
             this.ydiger.Multiline = true;
             this.ydiger.Name = "ydiger";
             this.ydiger.RootElement.StretchHorizontally = true;
             this.ydiger.RootElement.StretchVertically = true;
-            this.ydiger.Size = new System.Drawing.Size(589, 42);
+            this.ydiger.Size = new System.Drawing.Size(485, 50);
             this.ydiger.TabIndex = 22;
             // 
             // valyyuktarih
             // 
             this.valyyuktarih.ForeColor = System.Drawing.Color.Red;
             this.valyyuktarih.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.valyyuktarih.Location = new System.Drawing.Point(473, 26);
+            this.valyyuktarih.Location = new System.Drawing.Point(305, 152);
             this.valyyuktarih.Name = "valyyuktarih";
             this.valyyuktarih.Size = new System.Drawing.Size(122, 16);
             this.valyyuktarih.TabIndex = 0;
@@ -1105,7 +1118,7 @@ namespace valdevo
             // 
             this.valymail.ForeColor = System.Drawing.Color.Red;
             this.valymail.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.valymail.Location = new System.Drawing.Point(483, 270);
+            this.valymail.Location = new System.Drawing.Point(305, 33);
             this.valymail.Name = "valymail";
             this.valymail.Size = new System.Drawing.Size(112, 14);
             this.valymail.TabIndex = 0;
@@ -1116,7 +1129,7 @@ namespace valdevo
             // 
             this.valyyetkili.ForeColor = System.Drawing.Color.Red;
             this.valyyetkili.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.valyyetkili.Location = new System.Drawing.Point(444, 248);
+            this.valyyetkili.Location = new System.Drawing.Point(305, 7);
             this.valyyetkili.Name = "valyyetkili";
             this.valyyetkili.Size = new System.Drawing.Size(151, 15);
             this.valyyetkili.TabIndex = 0;
@@ -1160,8 +1173,9 @@ namespace valdevo
             // 
             // radLabel8
             // 
-            this.radLabel8.Location = new System.Drawing.Point(305, 219);
+            this.radLabel8.Location = new System.Drawing.Point(5, 59);
             this.radLabel8.Name = "radLabel8";
+            this.radLabel8.Tag = "note";
             this.radLabel8.Size = new System.Drawing.Size(117, 18);
             this.radLabel8.TabIndex = 0;
             this.radLabel8.Text = "Exstra Bilgi/Yorum :";
@@ -1170,7 +1184,7 @@ namespace valdevo
             // 
             this.valyyuktarih2.ForeColor = System.Drawing.Color.Red;
             this.valyyuktarih2.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.valyyuktarih2.Location = new System.Drawing.Point(464, 65);
+            this.valyyuktarih2.Location = new System.Drawing.Point(315, 88);
             this.valyyuktarih2.Name = "valyyuktarih2";
             this.valyyuktarih2.Size = new System.Drawing.Size(130, 15);
             this.valyyuktarih2.TabIndex = 0;
@@ -1181,7 +1195,7 @@ namespace valdevo
             // 
             this.valymail2.ForeColor = System.Drawing.Color.Red;
             this.valymail2.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.valymail2.Location = new System.Drawing.Point(487, 259);
+            this.valymail2.Location = new System.Drawing.Point(315, 192);
             this.valymail2.Name = "valymail2";
             this.valymail2.Size = new System.Drawing.Size(108, 15);
             this.valymail2.TabIndex = 0;
@@ -1192,7 +1206,7 @@ namespace valdevo
             // 
             this.valyyetkili2.ForeColor = System.Drawing.Color.Red;
             this.valyyetkili2.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.valyyetkili2.Location = new System.Drawing.Point(457, 238);
+            this.valyyetkili2.Location = new System.Drawing.Point(315, 166);
             this.valyyetkili2.Name = "valyyetkili2";
             this.valyyetkili2.Size = new System.Drawing.Size(138, 15);
             this.valyyetkili2.TabIndex = 0;
@@ -1201,7 +1215,7 @@ namespace valdevo
             // 
             // radLabel16
             // 
-            this.radLabel16.Location = new System.Drawing.Point(7, 174);
+            this.radLabel16.Location = new System.Drawing.Point(12, 24);
             this.radLabel16.Name = "radLabel16";
             this.radLabel16.Size = new System.Drawing.Size(151, 18);
             this.radLabel16.TabIndex = 0;
@@ -1210,7 +1224,7 @@ namespace valdevo
             // 
             // radLabel17
             // 
-            this.radLabel17.Location = new System.Drawing.Point(301, 175);
+            this.radLabel17.Location = new System.Drawing.Point(300, 24);
             this.radLabel17.Name = "radLabel17";
             this.radLabel17.Size = new System.Drawing.Size(147, 18);
             this.radLabel17.TabIndex = 0;
@@ -1219,7 +1233,7 @@ namespace valdevo
             // 
             // radLabel18
             // 
-            this.radLabel18.Location = new System.Drawing.Point(7, 131);
+            this.radLabel18.Location = new System.Drawing.Point(200, 3);
             this.radLabel18.Name = "radLabel18";
             this.radLabel18.Size = new System.Drawing.Size(118, 18);
             this.radLabel18.TabIndex = 0;
@@ -1246,6 +1260,13 @@ namespace valdevo
             // bildir_yuk
             // 
             this.Controls.Add(this.radPageView1);
+            this.Controls.Add(this.radDropDownList1);
+            this.Controls.Add(this.radDropDownList2);
+            this.Controls.Add(this.radDropDownList3);
+            this.Controls.Add(this.radDropDownList4);
+            this.Controls.Add(this.radLabel16);
+            this.Controls.Add(this.radLabel17);
+            this.Controls.Add(this.radLabel18);
             this.Name = "bildir_yuk";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.bildir_yuk_FormClosing);
             this.Load += new System.EventHandler(this.bildir_yuk_Load);
