@@ -232,6 +232,9 @@ INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('kur_sayi', 'Unit'), ('kur_
 ('location', 'Location'), ('norecord', 'No record found');
 -- issue 5
 INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('addtocontactlist', 'Add to contact list'), ('alreadyincontactlist', 'This company is already in your contact list'), ('contactrequests', 'Contact requests'), ('accept', 'Accept'), ('save', 'Save');
+-- issue 7
+INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('timing', 'Timing'), ('container', 'Container'), ('packing', 'Packing'),
+  ('stackable', 'Stackable'), ('inlandtransport', 'Inland transport'), ('temperature', 'Temperature (°C)');
 UPDATE ceviriler SET kelime_TR = kelime_EN WHERE cevirikod = 'pleaseselect' OR cevirikod GLOB 'yuklemebicim_*'
   OR cevirikod GLOB 'malcins_*' OR cevirikod GLOB 'weight_*' OR cevirikod GLOB 'volume_*' OR cevirikod GLOB 'warehouse_*';
 
