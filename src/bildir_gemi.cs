@@ -89,16 +89,14 @@ namespace valdevo
             onay[5] = Convert.ToString(bayrak.SelectedValue);
             onay[9] = kalkissehir.Text + " - " + liman.Text;
             onay[12] = tarih.Value.ToShortDateString() + " - " + days.Text + " " + globalvariable.ceviri("day");
-            using (bildir_gemi_ekrani g = new bildir_gemi_ekrani())
-            {
-                g.url = "http://www.obsario.example/xmlserv/sndves.asp";
-                g.data = data;
-                g.onay = onay;
-                g.onay2 = onay2;
-                g.i = globalvariable.rnd();
-                this.Tag = g.i;
-                g.ShowDialog();
-            }
+            bildir_gemi_ekrani g = new bildir_gemi_ekrani();
+            g.url = "http://www.obsario.example/xmlserv/sndves.asp";
+            g.data = data;
+            g.onay = onay;
+            g.onay2 = onay2;
+            g.i = globalvariable.rnd();
+            this.Tag = g.i;
+            g.Show();
         }
     }
 }

@@ -800,6 +800,7 @@ namespace valdevo
 						// This is reached only when both the post and the XML check report no
 						// Hata.
 						new bildirsayfakapat(this.i.ToString());
+						base.Close();
 					}
 				}
 			}

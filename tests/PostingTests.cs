@@ -145,9 +145,11 @@ namespace tests
             Ui.Find<Control>(f, "ulkeler").Text = "DE,GB";
             Ui.Find<Control>(f, "dwt").Text = "52000";
             Ui.Find<Control>(f, "yetkili").Text = "Test Person";
-            // bildir_gemi_ekrani stays open after it has posted: its Edit button closes it.
-            List<string> shown = null;
-            Assert.Equal("Your listing was sent", Ui.Answer(() => shown = Confirming(() => Ui.Click(Ui.Find<Control>(f, "radButton1")), "radButton1", "radButton2")));
+            Ui.Click(Ui.Find<Control>(f, "radButton1"));
+            bildir_gemi_ekrani onay = Ui.Form<bildir_gemi_ekrani>();
+            List<string> shown = onay.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).Select(c => c.Text).ToList();
+            Assert.Equal("Your listing was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(onay, "radButton1"))));
+            Assert.True(Ui.Pump(() => f.IsDisposed && onay.IsDisposed));
             Assert.Contains("İstanbul - Alsancak", shown);
             Assert.Contains("DWT: 52000", shown);
             DataRow row = Listed("vesscr", "TR", "portofreg", port);
