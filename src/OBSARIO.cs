@@ -28,7 +28,7 @@ namespace valdevo
             this.Icon = valdevo.Resource1.obsario;
             // This form stays hidden; it only hosts the tray icon and its menus.
             this.Visible = false;
-            // Each of these is created and disposed straight away, before hazir() runs.
+            // Each of these is created and disposed straight away, before versioncheck runs.
             chck = new checkdir();
             upg = new upgrade();
             regedit reg = new regedit();
@@ -40,7 +40,9 @@ namespace valdevo
             upg.Dispose();
             upg = null;
 
-            hazir();
+            // Compares obsario.db3 with the portal's and runs hazir(), straight away when the sizes
+            // match or after the download window has replaced the file.
+            new versioncheck();
         }
         public void hazir()
         {

@@ -37,7 +37,7 @@ namespace valdevo
             catch (Exception)
             {}
         }
-        private void acilis()
+        internal static void acilis()
         {
             try
             {
@@ -61,7 +61,8 @@ namespace valdevo
             try
             {
                 WebClient wc = new WebClient();
-                wc.OpenRead("http://www.portal.example/lonakconnect/veri/1001/obsario.db3");
+                // Only the headers are read; closing the body frees the connection for later requests.
+                wc.OpenRead("http://www.portal.example/lonakconnect/veri/1001/obsario.db3").Close();
                 Int64 serdb3 = Convert.ToInt64(wc.ResponseHeaders["Content-Length"]);
                 FileStream fs = File.Open(Application.StartupPath + @"\obsario.db3", FileMode.Open);
                 Int64 locdb3 = fs.Seek(0, SeekOrigin.End);

@@ -7,11 +7,11 @@ INSERT INTO version VALUES ('1001');
 
 -- Languages; ceviriler has one kelime_<dilvalue> column for each.
 CREATE TABLE diller (dilvalue TEXT PRIMARY KEY, dilad TEXT, aktif INT);
-INSERT INTO diller VALUES ('EN', 'English', 1), ('TR', 'Türkçe', 1);
+INSERT INTO diller VALUES ('EN', 'English', 1), ('TR', 'Türkçe', 1), ('DE', 'Deutsch', 0);
 
 -- Translations: globalvariable.ceviri(key) shows kelime_<dil>, or kelime_EN when that is empty.
 -- Keys named <list>_<n> are read by prefix as option lists (value n): see bildir_*_raddropdownlistdoldur.
-CREATE TABLE ceviriler (cevirikod TEXT PRIMARY KEY, kelime_EN TEXT, kelime_TR TEXT);
+CREATE TABLE ceviriler (cevirikod TEXT PRIMARY KEY, kelime_EN TEXT, kelime_TR TEXT, kelime_DE TEXT);
 INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES
 ('addload', 'Add load'),
 ('addnote', 'Add note'),
@@ -226,6 +226,10 @@ INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES
 ('vasitaozel_18', 'Hopper wagon'), ('vasitaozel_19', 'Other wagon');
 -- The quick load lists (bildir_yuk_raddropdownlistdoldur2) and the warehouse check boxes read only
 -- kelime_<dil>, without the English fallback: give those keys their English text there too.
+-- issue 10
+INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('currency', 'Currency'), ('sound', 'Sound alerts'),
+('newloadalert', 'Alert me to new loads'), ('newvehiclealert', 'Alert me to new empty vehicles'),
+('newvesselalert', 'Alert me to new open vessels'), ('newwarehousealert', 'Alert me to new warehouse requests'), ('save', 'Save');
 UPDATE ceviriler SET kelime_TR = kelime_EN WHERE cevirikod = 'pleaseselect' OR cevirikod GLOB 'yuklemebicim_*'
   OR cevirikod GLOB 'malcins_*' OR cevirikod GLOB 'weight_*' OR cevirikod GLOB 'volume_*' OR cevirikod GLOB 'warehouse_*';
 

@@ -205,10 +205,9 @@ string? Answer(string page, Dictionary<string, string> f)
 IEnumerable<Row> Of(string t) => all.Where(r => r["t"] == t);
 Row? Member(string id) => Of("member").FirstOrDefault(m => m["id"] == id.Trim());
 Row? ByMail(string mail) => Of("member").FirstOrDefault(m => V(m, "nmail").Equals(mail.Trim(), StringComparison.OrdinalIgnoreCase));
-// The database file: the one named on the command line, else the one the build left under src/ (started from the
-// checkout, or from stubs/portal as dotnet run does).
-string? Db3() => args.Length > 1 ? args[1] : new[] { "src", "../../src" }.Where(Directory.Exists)
-    .SelectMany(d => Directory.EnumerateFiles(d, "obsario.db3", SearchOption.AllDirectories)).FirstOrDefault();
+// The database file: the one named on the command line, else the one the build made (src/obj/db, the file the program
+// writes at its first start), started from the checkout or from stubs/portal as dotnet run does.
+string? Db3() => args.Length > 1 ? args[1] : new[] { "src/obj/db/obsario.db3", "../../src/obj/db/obsario.db3" }.FirstOrDefault(File.Exists);
 string Sent(string t, string id) => Of(t).Count(r => r["gonderenid"] == id).ToString();
 string NewId() => (++nextId).ToString();
 
