@@ -683,9 +683,10 @@ namespace valdevo
         {
             using (mesajgonder m = new mesajgonder())
             {
-                // Uses the name and id last set by radGridView1_CurrentRowChanged.
+                // Uses the name and sender id (mesaj_id in the offer view) last set by
+                // radGridView1_CurrentRowChanged.
                 m.alanad = suanki_ad;
-                m.alanid = suanki_id;
+                m.alanid = mesaj_id;
                 m.ShowDialog();
 
             }

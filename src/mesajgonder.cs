@@ -110,7 +110,8 @@ namespace valdevo
 			}
 			catch
 			{
-				this.Dispose();
+				// Closed once shown: a form disposed in Load breaks ShowDialog.
+				this.BeginInvoke((MethodInvoker)this.Close);
 			}
 
             cokludil cd = new cokludil(this);

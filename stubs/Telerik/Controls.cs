@@ -133,6 +133,8 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get; private set; }
         public CultureInfo Culture { get; set; }
         public DateTime NullDate { get; set; }
+        // Text that is not a date (the designer's "radDateTimePicker1") leaves the value as it is.
+        public override string Text { get { return base.Text; } set { DateTime d; if (DateTime.TryParse(value, out d)) Value = d; } }
         public void BeginInit() { }
         public void EndInit() { }
     }
