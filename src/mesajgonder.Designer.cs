@@ -23,8 +23,8 @@ namespace valdevo
             // 
             this.radPanel1.BackColor = System.Drawing.Color.FromArgb(233, 240, 249);
             this.radPanel1.Controls.Add(this.radLabel29);
-            this.radPanel1.Controls.Add(this.radLabel6);
             this.radPanel1.Controls.Add(this.radDropDownList1);
+            this.radPanel1.Controls.Add(this.radLabel6);
             this.radPanel1.Controls.Add(this.radLabel7);
             this.radPanel1.Controls.Add(this.radTextBox1);
             this.radPanel1.Controls.Add(this.radLabel3);

@@ -259,7 +259,8 @@ namespace valdevo
             }
             finally
             {
-                this.Dispose();
+                // Closed, not disposed: Mono blocks input after a dialog disposed in its own loop.
+                this.Close();
             }
 
         }

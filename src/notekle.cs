@@ -44,7 +44,7 @@ namespace valdevo
             }
             finally
             {
-                this.Dispose();
+                this.Close();
             }
         }
     }

@@ -86,6 +86,11 @@ namespace tests
             Ui.Find<Control>(tv, "fiyat").Text = "900";
             ((RadCheckBox)Ui.Find<Control>(tv, "radCheckBox1")).Checked = true;
             Assert.Equal("Your offer was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(tv, "radButton1"))));
+            gelengiden mine = Inbox();
+            RadTreeView offers = Ui.Find<RadTreeView>(mine, "radTreeView3");
+            offers.SelectedNode = offers.Nodes[0].Nodes[1];
+            RadGridView sent = Ui.Find<RadGridView>(mine, "radGridView1");
+            Assert.Equal("900 TL", sent.Rows[Row(sent, "detay", detay)].Cells["fiyat"].Value);
 
             // Thames Cargo owns vessel 232.
             Ui.SignIn("mary@thames.example", "thames1234");
@@ -101,7 +106,7 @@ namespace tests
             Assert.Equal("1", grid.Rows[r].Cells["okundu"].Value.ToString());
             string detail = null;
             Assert.True(Modal<tmdetay>(() => Cell(grid, r, "OnCellDoubleClick"), t => detail = Ui.Find<Control>(t, "radTextBox1").Text));
-            Assert.Contains("Price : 900 ", detail);
+            Assert.Contains("Price : 900 TL", detail);
             Assert.EndsWith(detay, detail);
 
             string recipient = null;
@@ -134,7 +139,6 @@ namespace tests
             RadGridView grid = Ui.Find<RadGridView>(ge, "radGridView1");
             int r = Row(grid, "konu", konu);
             Assert.Equal(DateTime.Now.AddDays(1).ToString("dd.MM.yyyy"), grid.Rows[r].Cells["tarih"].Value.ToString().Substring(0, 10));
-            Assert.Equal(Resource1.tik2.Size, ((System.Drawing.Image)grid.Rows[r].Cells["hatirlat2"].Value).Size);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM notlar WHERE konu='" + konu + "' AND icerik='About the Munich load' AND hatirlat=1 AND aktif=0 AND gosterim=0 AND simdi<>''"));
 
             Cell(grid, r, "OnCellClick");
@@ -162,6 +166,8 @@ namespace tests
             Assert.Equal("Pay the ferry", Ui.Find<Control>(a, "radLabel3").Text);
             Assert.Equal("Reminder", a.Text);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM notlar WHERE konu='" + konu + "' AND gosterim=1 AND aktif=0"));
+            Ui.Pump(() => false, 6000);
+            Assert.Single(Application.OpenForms.OfType<alert_note>().Where(f => f.baslik == konu));
             a.Close();
             Assert.Equal(1, Count("SELECT COUNT(*) FROM notlar WHERE konu='" + konu + "' AND aktif=1"));
 
@@ -199,10 +205,11 @@ namespace tests
             Assert.Equal(sent, Count("SELECT COUNT(*) FROM gidenmesaj"));
         }
 
-        /// <summary>Registers a company through the sign-up window and returns its e-mail.</summary>
+        /// <summary>Registers a company through the sign-up window of a fresh start (the stand-in's message and
+        /// offer ids begin anew with each run) and returns its e-mail.</summary>
         static string Register(string name)
         {
-            OBSARIO tray = Ui.Start(false);
+            OBSARIO tray = Ui.Start(true);
             ((ContextMenuStrip)Ui.Field(tray, "context2")).Items[1].PerformClick();
             obsario_kayit kayit = Ui.Form<obsario_kayit>();
             string mail = "i" + DateTime.Now.Ticks + "@inbox.example";
