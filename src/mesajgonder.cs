@@ -110,7 +110,8 @@ namespace valdevo
 			}
 			catch
 			{
-				this.Dispose();
+				// Closed once shown: a form disposed in Load breaks ShowDialog.
+				this.BeginInvoke((MethodInvoker)this.Close);
 			}
 
             cokludil cd = new cokludil(this);
@@ -258,7 +259,8 @@ namespace valdevo
             }
             finally
             {
-                this.Dispose();
+                // Closed, not disposed: Mono blocks input after a dialog disposed in its own loop.
+                this.Close();
             }
 
         }

@@ -239,6 +239,8 @@ INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('timing', 'Timing'), ('cont
 INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('currency', 'Currency'), ('sound', 'Sound alerts'),
 ('newloadalert', 'Alert me to new loads'), ('newvehiclealert', 'Alert me to new empty vehicles'),
 ('newvesselalert', 'Alert me to new open vessels'), ('newwarehousealert', 'Alert me to new warehouse requests');
+-- issue 6
+INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('message', 'Message');
 UPDATE ceviriler SET kelime_TR = kelime_EN WHERE cevirikod = 'pleaseselect' OR cevirikod GLOB 'yuklemebicim_*'
   OR cevirikod GLOB 'malcins_*' OR cevirikod GLOB 'weight_*' OR cevirikod GLOB 'volume_*' OR cevirikod GLOB 'warehouse_*';
 
