@@ -516,7 +516,6 @@ namespace valdevo
             // 
             // radScrollablePanel1.PanelContainer
             // 
-            this.radScrollablePanel1.PanelContainer.Controls.Add(this.radGridView1);
             this.radScrollablePanel1.PanelContainer.Size = new System.Drawing.Size(450, 626);
             this.radScrollablePanel1.Size = new System.Drawing.Size(452, 628);
             this.radScrollablePanel1.TabIndex = 27;
@@ -535,11 +534,13 @@ namespace valdevo
             this.radGridView1.Size = new System.Drawing.Size(450, 626);
             this.radGridView1.TabIndex = 26;
             this.radGridView1.Text = "radGridView1";
+            this.radGridView1.Visible = false;
             // 
             // OBSARIO2
             // 
             this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.ClientSize = new System.Drawing.Size(464, 877);
+            this.Controls.Add(this.radGridView1);
             this.Controls.Add(this.radButton3);
             this.Controls.Add(this.webBrowser2);
             this.Controls.Add(this.webBrowser1);

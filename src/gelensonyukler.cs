@@ -10,6 +10,8 @@ namespace valdevo
     public class gelensonyukler : RadForm
     {
         rgvsayfala rgvs;
+        // Filters of the detailed search (detayliyukarama), appended to the query.
+        protected string filtre = "";
         /// <summary>
         /// Stays false until Shown. Dropdown events raised while Load fills the list therefore do
         /// not start a search.
@@ -177,7 +179,7 @@ namespace valdevo
                 
                
                 string url = "http://www.obsario.example/xmlserv/frtscr.asp?";
-                url += "country=" + country;
+                url += "country=" + country + filtre;
                 url += "&lang=" + globalvariable.Kullandigi_dil;
                
                 // On a failed read the grid stays empty from the reset above, and the paging panel

@@ -14,6 +14,8 @@ namespace valdevo
     public class songelenbosarac : Telerik.WinControls.UI.RadForm
     {
         rgvsayfala rgvs;
+        // Filters of the detailed search (detaylibosarac), appended to the query.
+        protected string filtre = "";
         bool bittimi;
         public songelenbosarac()
         {
@@ -46,7 +48,7 @@ namespace valdevo
 
                 string site;
                 site = "http://www.loadboard.example/xmlserv/trkscr.asp?";
-                site = site + "country=" + country;
+                site = site + "country=" + country + filtre;
                 site = site + "&lang=" + globalvariable.Kullandigi_dil;
                 using (xmloku xmll = new xmloku(site,true))
                 {

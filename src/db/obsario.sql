@@ -226,6 +226,8 @@ INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES
 ('vasitaozel_18', 'Hopper wagon'), ('vasitaozel_19', 'Other wagon');
 -- The quick load lists (bildir_yuk_raddropdownlistdoldur2) and the warehouse check boxes read only
 -- kelime_<dil>, without the English fallback: give those keys their English text there too.
+-- issue 8
+INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('newlisting', 'New listing');
 UPDATE ceviriler SET kelime_TR = kelime_EN WHERE cevirikod = 'pleaseselect' OR cevirikod GLOB 'yuklemebicim_*'
   OR cevirikod GLOB 'malcins_*' OR cevirikod GLOB 'weight_*' OR cevirikod GLOB 'volume_*' OR cevirikod GLOB 'warehouse_*';
 

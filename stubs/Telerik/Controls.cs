@@ -133,6 +133,8 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement { get; private set; }
         public CultureInfo Culture { get; set; }
         public DateTime NullDate { get; set; }
+        // A text that is not a date (the designer's "radDateTimePicker1") leaves the value as it is.
+        public override string Text { get { return base.Text; } set { try { base.Text = value; } catch (FormatException) { } } }
         public void BeginInit() { }
         public void EndInit() { }
     }

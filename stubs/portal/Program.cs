@@ -19,17 +19,22 @@ var all = XElement.Load(Path.Combine(dir, "data.xml")).Elements().Select(e =>
 }).ToList();
 var nextId = all.Max(r => int.TryParse(V(r, "id"), out var i) ? i : 0);
 // Posts by the stem of their pages (sndfrt, frtscr, frtdtl …): kind, the date field in the key,
-// the country field, the optional list filters (param=field) and the list columns (column=field).
-var kinds = new Dictionary<string, (string Date, string Country, string[] Filters, string[] Cols)>
+// the country field, the optional list filters (param=field), the list columns (column=field) and the
+// detail columns, in the order whose indexes the detail screens' label Tags name.
+var kinds = new Dictionary<string, (string Date, string Country, string[] Filters, string[] Cols, string[] Dtl)>
 {
     ["frt"] = ("yyuktarih", "ybululke", ["to=ygitulke", "way=ftype"],
-        ["ID=id", "Tarih=yyuktarih", "ilantarih", "from=ybululke", "fromcity=ybulsehir", "to=ygitulke", "tocity=ygitsehir", "way=ftype", "tip=yuklemebicim", "weight=maltonaj", "volume=malhacim"]),
+        ["ID=id", "Tarih=yyuktarih", "ilantarih", "from=ybululke", "fromcity=ybulsehir", "to=ygitulke", "tocity=ygitsehir", "way=ftype", "tip=yuklemebicim", "weight=maltonaj", "volume=malhacim"],
+        ["ID=id", "firmaid", "firma", "yyuktarih", "ybululke", "ybulsehir", "ygitulke", "ygitsehir", "way=ftype", "yuklemebicim", "vasitaozel", "malcins", "maltonaj", "weight=massunit", "malhacim", "volume=volunit", "yyetkili", "ymail", "ydiger"]),
     ["trk"] = ("loading", "ulke", ["hedefulke", "aractip"],
-        ["ID=id", "loading", "unloading", "aractip", "ulke", "sehir", "hedefulke", "hedefsehir", "digerulkeler", "tonaj", "hacim"]),
+        ["ID=id", "loading", "unloading", "aractip", "ulke", "sehir", "hedefulke", "hedefsehir", "digerulkeler", "tonaj", "hacim"],
+        ["ID=id", "firmaid", "firma", "loading", "unloading", "ulke", "sehir", "hedefulke", "hedefsehir", "digerulkeler", "vasitaozel=aractip", "tonaj", "hacim"]),
     ["ware"] = ("gelistarihi", "ulke", [],
-        ["ID=id", "loading=gelistarihi", "ulke", "sehir", "gumruk", "days=gunsayisi", "materialtype=malcins", "tonaj", "hacim", "packtype=ambalaj", "waretip=gumruklumu"]),
+        ["ID=id", "loading=gelistarihi", "ulke", "sehir", "gumruk", "days=gunsayisi", "materialtype=malcins", "tonaj", "hacim", "packtype=ambalaj", "waretip=gumruklumu"],
+        ["ID=id", "firmaid", "firma", "gelistarihi", "gunsayisi", "ulke", "sehir", "gumruk", "warehouse=gumruklumu", "malcins", "tonaj", "weight=massunit", "hacim", "volume=volunit", "yetkili", "mail", "digernot"]),
     ["ves"] = ("tarih", "kalkisulke", [],
-        ["ID=id", "tarih", "days", "kalkisulke", "kalkissehir", "portofreg", "ulkeler", "bayrak"]),
+        ["ID=id", "tarih", "days", "kalkisulke", "kalkissehir", "portofreg", "ulkeler", "bayrak"],
+        ["ID=id", "firmaid", "firma", "tarih", "days", "kalkisulke", "kalkissehir", "portofreg", "ulkeler", "bayrak"]),
 };
 
 var builder = WebApplication.CreateSlimBuilder();
@@ -197,9 +202,7 @@ string? Answer(string page, Dictionary<string, string> f)
     if (Key(Member(P("firmaid")), (s, _) => s + P("id") + "KEY_SALT_PLACEHOLDER") == null) return Err("1");
     var p = Of(stem).FirstOrDefault(r => r["id"] == P("id"));
     if (p == null) return Xml([]);
-    var d = new Row(p) { ["firma"] = Member(p["firmaid"])?.GetValueOrDefault("nad") ?? "" };
-    d.Remove("t");
-    return Xml([d], d.Keys.ToArray());
+    return Xml([new Row(p) { ["firma"] = Member(p["firmaid"])?.GetValueOrDefault("nad") ?? "" }], kind.Dtl);
 }
 
 IEnumerable<Row> Of(string t) => all.Where(r => r["t"] == t);
