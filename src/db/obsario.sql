@@ -241,6 +241,8 @@ INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('currency', 'Currency'), ('
 ('newvesselalert', 'Alert me to new open vessels'), ('newwarehousealert', 'Alert me to new warehouse requests');
 -- issue 6
 INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('message', 'Message');
+-- issue 8
+INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('newlisting', 'New listing');
 UPDATE ceviriler SET kelime_TR = kelime_EN WHERE cevirikod = 'pleaseselect' OR cevirikod GLOB 'yuklemebicim_*'
   OR cevirikod GLOB 'malcins_*' OR cevirikod GLOB 'weight_*' OR cevirikod GLOB 'volume_*' OR cevirikod GLOB 'warehouse_*';
 
