@@ -63,7 +63,7 @@ namespace valdevo
             data += "&ulke=" + ulke.SelectedValue + "&sehir=" + HttpUtility.UrlEncode(sehir.Text);
             data += "&hedefulke=" + hedefulke.SelectedValue + "&hedefsehir=" + HttpUtility.UrlEncode(hedefsehir.Text);
             data += "&digerulkeler=" + HttpUtility.UrlEncode(digerulkeler.Text);
-            data += "&aractip=" + HttpUtility.UrlEncode(aractip.Text) + "&yuklemebicim=" + yuklemebicim.SelectedValue;
+            data += "&aractip=" + aractip.SelectedValue + "&yuklemebicim=" + yuklemebicim.SelectedValue;
             data += "&tonaj=" + HttpUtility.UrlEncode(tonaj.Text) + "&hacim=" + HttpUtility.UrlEncode(hacim.Text);
             data += "&yetkili=" + HttpUtility.UrlEncode(yetkili.Text) + "&mail=" + HttpUtility.UrlEncode(mail.Text);
             using (postlaverigonder p = new postlaverigonder(data, "http://www.obsario.example/xmlserv/sndtrk.asp", true))

@@ -174,7 +174,7 @@ namespace tests
             Assert.Equal("Your listing was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(f, "radButton1"))));
             Assert.True(f.IsDisposed);
             DataRow row = Listed("trkscr", "TR", "tonaj", tonnage);
-            Assert.Equal("Refrigerated truck", row["aractip"]);
+            Assert.Equal("2", row["aractip"]);
             Assert.Equal("DE", row["hedefulke"]);
             Assert.Equal("Hamburg", row["hedefsehir"]);
             Assert.Equal("BG,RO", row["digerulkeler"]);
