@@ -15,7 +15,7 @@ namespace tests
         [Fact]
         public void SearchListsCompaniesAndAddSendsARequestUnlessAlreadyAContact()
         {
-            string firm = "Hedef " + DateTime.Now.Ticks, mail = Register(firm);
+            string firm = "Hedef " + DateTime.Now.Ticks, mail = Ui.Register(firm);
             OBSARIO2 main = Ui.SignIn("demo@anadolu.example", "demo1234");
             RadGridView gv = Search(main, firm);
             Assert.Equal(1, gv.Rows.Count);
@@ -43,7 +43,7 @@ namespace tests
         [Fact]
         public void AcceptingARequestMakesBothContacts()
         {
-            string a = "Asker " + DateTime.Now.Ticks, mailA = Register(a), mailB = Register("Asked " + DateTime.Now.Ticks);
+            string a = "Asker " + DateTime.Now.Ticks, mailA = Ui.Register(a), mailB = Ui.Register("Asked " + DateTime.Now.Ticks);
             RadGridView gv = Requests(mailA, mailB);
             string idA = gv.Rows[0].Cells["id"].Value.ToString(), idB = globalvariable.Uyeid;
             Assert.Equal(a, gv.Rows[0].Cells["ad"].Value);
@@ -59,7 +59,7 @@ namespace tests
         [Fact]
         public void AcceptingARequestThatIsGoneAddsNoNewRequest()
         {
-            string mailA = Register("Asker " + DateTime.Now.Ticks), mailB = Register("Asked " + DateTime.Now.Ticks);
+            string mailA = Ui.Register("Asker " + DateTime.Now.Ticks), mailB = Ui.Register("Asked " + DateTime.Now.Ticks);
             RadGridView first = Requests(mailA, mailB);
             Ui.Click(Ui.Find<Control>(Ui.Form<OBSARIO2>(), "yeniirtibat"));
             RadGridView stale = Ui.Find<RadGridView>(Ui.Form<addtoconlist>(), "radGridView1");
@@ -76,7 +76,7 @@ namespace tests
         [Fact]
         public void SavedStatusShowsInTheMainWindowAndAtTheNextSignIn()
         {
-            string mail = Register("Status " + DateTime.Now.Ticks), text = "Trucks free " + DateTime.Now.Ticks;
+            string mail = Ui.Register("Status " + DateTime.Now.Ticks), text = "Trucks free " + DateTime.Now.Ticks;
             OBSARIO2 main = Ui.SignIn(mail, "secret123");
             // The program opens it with ShowDialog (tray menu, the header's "[edit]"), which would block the test.
             status st = new status();
@@ -117,25 +117,6 @@ namespace tests
             t.Dispose();
             Assert.Equal(102, m.alanid);
             Assert.Equal("Rhein Spedition", m.alanad);
-        }
-
-        static string Register(string firm)
-        {
-            OBSARIO tray = Ui.Start(false);
-            ((ContextMenuStrip)Ui.Field(tray, "context2")).Items[1].PerformClick();
-            obsario_kayit kayit = Ui.Form<obsario_kayit>();
-            string mail = "c" + DateTime.Now.Ticks + "@test.example";
-            ((RadDropDownList)Ui.Find<Control>(kayit, "radDropDownList1")).SelectedValue = "TR";
-            foreach (string n in new[] { "ntelefon", "nfax", "nadres", "nyetkili" })
-                Ui.Find<Control>(kayit, n).Text = "Test " + n;
-            Ui.Find<Control>(kayit, "nad").Text = firm;
-            Ui.Find<Control>(kayit, "nmail").Text = mail;
-            Ui.Find<Control>(kayit, "nyetmail").Text = mail;
-            Ui.Find<Control>(kayit, "nsifre").Text = "secret123";
-            Ui.Find<Control>(kayit, "rad5").Text = "secret123";
-            ((RadRadioButton)Ui.Find<Control>(kayit, "radRadioButton2")).IsChecked = true;
-            Ui.Answer(() => Ui.Click(Ui.Find<Control>(kayit, "radButton1")));
-            return mail;
         }
 
         /// <summary>Searches from the contact panel's "search company" label.</summary>

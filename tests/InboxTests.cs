@@ -14,10 +14,10 @@ namespace tests
         [Fact]
         public void MessageGoesThroughThePortalAndIntoTheSentBox()
         {
-            string to = Register("Recipient " + DateTime.Now.Ticks);
+            string to = Ui.Register("Recipient " + DateTime.Now.Ticks, true);
             Ui.SignIn(to, "secret123");
             string toId = globalvariable.Uyeid;
-            Ui.SignIn(Register("Sender " + DateTime.Now.Ticks), "secret123");
+            Ui.SignIn(Ui.Register("Sender " + DateTime.Now.Ticks, true), "secret123");
             string konu = "Sent " + DateTime.Now.Ticks;
             Send(int.Parse(toId), "Recipient", konu, "Body of " + konu);
             using (dbdendtyeat db = new dbdendtyeat("SELECT alanid, alanad, icerik FROM gidenmesaj WHERE konu='" + konu + "'", true))
@@ -35,11 +35,11 @@ namespace tests
         [Fact]
         public void ArrivedMessageIsReadShownInDetailCountedBinnedAndDeleted()
         {
-            string to = Register("Reader " + DateTime.Now.Ticks);
+            string to = Ui.Register("Reader " + DateTime.Now.Ticks, true);
             Ui.SignIn(to, "secret123");
             string toId = globalvariable.Uyeid;
             string from = "Writer " + DateTime.Now.Ticks;
-            Ui.SignIn(Register(from), "secret123");
+            Ui.SignIn(Ui.Register(from, true), "secret123");
             string konu = "Hello " + DateTime.Now.Ticks;
             Send(int.Parse(toId), "Reader", konu, "Text of " + konu);
 
@@ -75,7 +75,7 @@ namespace tests
         public void IncomingOfferIsReadShownAnsweredToItsSenderAndRemoved()
         {
             string from = "Bidder " + DateTime.Now.Ticks;
-            Ui.SignIn(Register(from), "secret123");
+            Ui.SignIn(Ui.Register(from, true), "secret123");
             string fromId = globalvariable.Uyeid;
             string detay = "Offer " + DateTime.Now.Ticks;
             // Opened by the listing detail screens; their opener is modal.
@@ -122,7 +122,7 @@ namespace tests
         [Fact]
         public void NoteIsAddedListedAndRemoved()
         {
-            Ui.SignIn(Register("Notes " + DateTime.Now.Ticks), "secret123");
+            Ui.SignIn(Ui.Register("Notes " + DateTime.Now.Ticks, true), "secret123");
             gelengiden ge = Inbox();
             Ui.Find<RadPageView>(ge, "radPageView1").SelectedPage = (RadPageViewPage)Ui.Field(ge, "notpage");
             RadTreeView tree = Ui.Find<RadTreeView>(ge, "radTreeView2");
@@ -150,7 +150,7 @@ namespace tests
         [Fact]
         public void DueNoteRemindsOnTheMainWindowOnceAndGoesToPastNotesWhenClosed()
         {
-            Ui.SignIn(Register("Remind " + DateTime.Now.Ticks), "secret123");
+            Ui.SignIn(Ui.Register("Remind " + DateTime.Now.Ticks, true), "secret123");
             string konu = "Due " + DateTime.Now.Ticks;
             // Opened from the inbox's notes page, modally.
             notekle n = new notekle();
@@ -198,32 +198,11 @@ namespace tests
         [Fact]
         public void ReplyWithNothingSelectedSendsNothing()
         {
-            Ui.SignIn(Register("Empty " + DateTime.Now.Ticks), "secret123");
+            Ui.SignIn(Ui.Register("Empty " + DateTime.Now.Ticks, true), "secret123");
             gelengiden ge = Inbox();
             int sent = Count("SELECT COUNT(*) FROM gidenmesaj");
             Assert.False(Modal<mesajgonder>(() => ((ToolStripMenuItem)Ui.Field(ge, "toolStripMenuItem1")).PerformClick(), m => { }));
             Assert.Equal(sent, Count("SELECT COUNT(*) FROM gidenmesaj"));
-        }
-
-        /// <summary>Registers a company through the sign-up window of a fresh start (the stand-in's message and
-        /// offer ids begin anew with each run) and returns its e-mail.</summary>
-        static string Register(string name)
-        {
-            OBSARIO tray = Ui.Start(true);
-            ((ContextMenuStrip)Ui.Field(tray, "context2")).Items[1].PerformClick();
-            obsario_kayit kayit = Ui.Form<obsario_kayit>();
-            string mail = "i" + DateTime.Now.Ticks + "@inbox.example";
-            ((RadDropDownList)Ui.Find<Control>(kayit, "radDropDownList1")).SelectedValue = "TR";
-            foreach (string n in new[] { "ntelefon", "nfax", "nadres", "nyetkili" })
-                Ui.Find<Control>(kayit, n).Text = "Test " + n;
-            Ui.Find<Control>(kayit, "nad").Text = name;
-            Ui.Find<Control>(kayit, "nmail").Text = mail;
-            Ui.Find<Control>(kayit, "nyetmail").Text = mail;
-            Ui.Find<Control>(kayit, "nsifre").Text = "secret123";
-            Ui.Find<Control>(kayit, "rad5").Text = "secret123";
-            ((RadRadioButton)Ui.Find<Control>(kayit, "radRadioButton2")).IsChecked = true;
-            Assert.Equal("Your registration was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(kayit, "radButton1"))));
-            return mail;
         }
 
         /// <summary>Sends a message from the signed-in company as the contact list's "send message" does.</summary>

@@ -142,6 +142,7 @@ namespace tests
             Ui.Click(Ui.Find<Control>(d, "radButton1"));
             teklifver t = Ui.Form<teklifver>();
             Assert.Equal("201", Ui.Find<Control>(t, "radLabel7").Text);
+            Ui.Find<Control>(t, "isim").Text = "Ali Can";
             Ui.Find<Control>(t, "ayrinti").Text = "Two trucks";
             Ui.Find<Control>(t, "fiyat").Text = price;
             Ui.Find<RadCheckBox>(t, "radCheckBox1").Checked = true;

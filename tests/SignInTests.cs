@@ -9,27 +9,11 @@ namespace tests
 {
     public class SignInTests
     {
-        static obsario_kayit FilledRegistration(string mail)
-        {
-            OBSARIO tray = Ui.Start(false);
-            ((ContextMenuStrip)Ui.Field(tray, "context2")).Items[1].PerformClick();
-            obsario_kayit kayit = Ui.Form<obsario_kayit>();
-            ((RadDropDownList)Ui.Find<Control>(kayit, "radDropDownList1")).SelectedValue = "TR";
-            foreach (string n in new[] { "nad", "ntelefon", "nfax", "nadres", "nyetkili" })
-                Ui.Find<Control>(kayit, n).Text = "Test " + n;
-            Ui.Find<Control>(kayit, "nmail").Text = mail;
-            Ui.Find<Control>(kayit, "nyetmail").Text = mail;
-            Ui.Find<Control>(kayit, "nsifre").Text = "secret123";
-            Ui.Find<Control>(kayit, "rad5").Text = "secret123";
-            ((RadRadioButton)Ui.Find<Control>(kayit, "radRadioButton2")).IsChecked = true;
-            return kayit;
-        }
-
         [Fact]
         public void RegisteredCompanySignsInAndSeesItsMainWindow()
         {
             string mail = "u" + DateTime.Now.Ticks + "@test.example";
-            obsario_kayit kayit = FilledRegistration(mail);
+            obsario_kayit kayit = Ui.Registration("Test nad", mail);
             Assert.Equal("Your registration was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(kayit, "radButton1"))));
 
             OBSARIO2 main = Ui.SignIn(mail, "secret123");
@@ -42,7 +26,7 @@ namespace tests
         [Fact]
         public void RegistrationWithAnEmptyFieldIsNotSent()
         {
-            obsario_kayit kayit = FilledRegistration("e" + DateTime.Now.Ticks + "@test.example");
+            obsario_kayit kayit = Ui.Registration("Test nad", "e" + DateTime.Now.Ticks + "@test.example");
             Ui.Find<Control>(kayit, "nad").Text = "";
             Assert.Null(Ui.Answer(() => Ui.Click(Ui.Find<Control>(kayit, "radButton1")), 2000));
             Assert.True(kayit.Visible);

@@ -86,6 +86,33 @@ namespace tests
             return Form<OBSARIO2>();
         }
 
+        /// <summary>Fills the sign-up window of a new start (with fresh databases when asked) for a new company.</summary>
+        public static obsario_kayit Registration(string firm, string mail, bool fresh = false)
+        {
+            OBSARIO tray = Start(fresh);
+            ((ContextMenuStrip)Field(tray, "context2")).Items[1].PerformClick();
+            obsario_kayit kayit = Form<obsario_kayit>();
+            ((Telerik.WinControls.UI.RadDropDownList)Find<Control>(kayit, "radDropDownList1")).SelectedValue = "TR";
+            foreach (string n in new[] { "ntelefon", "nfax", "nadres", "nyetkili" })
+                Find<Control>(kayit, n).Text = "Test " + n;
+            Find<Control>(kayit, "nad").Text = firm;
+            Find<Control>(kayit, "nmail").Text = mail;
+            Find<Control>(kayit, "nyetmail").Text = mail;
+            Find<Control>(kayit, "nsifre").Text = "secret123";
+            Find<Control>(kayit, "rad5").Text = "secret123";
+            ((Telerik.WinControls.UI.RadRadioButton)Find<Control>(kayit, "radRadioButton2")).IsChecked = true;
+            return kayit;
+        }
+
+        /// <summary>Registers a new company (password secret123) and returns its e-mail.</summary>
+        public static string Register(string firm, bool fresh = false)
+        {
+            string mail = "r" + DateTime.Now.Ticks + "@test.example";
+            obsario_kayit kayit = Registration(firm, mail, fresh);
+            Answer(() => Click(Find<Control>(kayit, "radButton1")));
+            return mail;
+        }
+
         /// <summary>Closes every window of the program and starts it afresh, as its Main does.</summary>
         public static OBSARIO Start(bool freshDatabases)
         {
