@@ -10,7 +10,7 @@ namespace tests
         [Fact]
         public void StartWritesDatabasesOpensTranslatedSignInAndKeepsUserDataNextTime()
         {
-            Ui.Start(true);
+            OBSARIO tray = Ui.Start(true);
             obsario_giris giris = Ui.Form<obsario_giris>();
             Assert.NotNull(giris);
             Assert.True(File.Exists(Path.Combine(Application.StartupPath, "obsario.db3")));
@@ -19,6 +19,7 @@ namespace tests
             Assert.Equal("TL", globalvariable.Kullandigi_para);
             Assert.Equal("Sign in", giris.Text);
             Assert.Equal("Sign me in automatically", Ui.Find<Control>(giris, "radCheckBox1").Text);
+            Assert.Equal("Sign up", ((ContextMenuStrip)Ui.Field(tray, "context2")).Items[1].Text);
 
             new dbyeveriyaz("UPDATE ayarlar SET uyead='kept' WHERE ayarID=1").Dispose();
             Ui.Start(false);
