@@ -12,10 +12,8 @@ namespace valdevo
         /// <summary>
         /// Her onay satırı: Tag'i çeviri kodu olan başlık ve Tag'i onay sırası olan değer
         /// </summary>
-        private void InitializeComponent()
+        private void InitializeComponent(string[] basliklar)
         {
-            string[] basliklar = { "yourname", "email", "note", "timing", "vehicletype", "container", "placementtype", "materialtype", "packing",
-                "weight", "volume", "stackable", "departure", "arrival", "departure-customs", "arrival-customs", "date" };
             radPanel1 = new RadPanel();
             radPanel1.Name = "radPanel1";
             radPanel1.Location = new Point(12, 12);

@@ -5,7 +5,8 @@ using Telerik.WinControls.UI;
 namespace valdevo
 {
     /// <summary>
-    /// Yük ilanının onay ekranı: özeti gösterir, onaylanınca ilanı gönderir
+    /// Yük ilanının onay ekranı: özeti gösterir, onaylanınca ilanı gönderir. Depo talebininki
+    /// (bildir_depo_ekrani) bu ekrandır, kendi başlıklarıyla.
     /// </summary>
     public partial class bildir_yuk_ekrani : RadForm
     {
@@ -14,16 +15,28 @@ namespace valdevo
         public string[] onay;
         public int i;
         private bool gonderildi;
+        private string ilan;
+        private int cevirilen1, cevirilen2;
 
-        public bildir_yuk_ekrani()
+        public bildir_yuk_ekrani() : this("addload", 3, 8, "yourname", "email", "note", "timing", "vehicletype", "container",
+            "placementtype", "materialtype", "packing", "weight", "volume", "stackable", "departure", "arrival",
+            "departure-customs", "arrival-customs", "date") { }
+
+        /// <summary>
+        /// onay[cevirilen1..cevirilen2] çeviri kodudur; basliklar her onay satırının başlığının çeviri kodu
+        /// </summary>
+        protected bildir_yuk_ekrani(string ilan, int cevirilen1, int cevirilen2, params string[] basliklar)
         {
-            InitializeComponent();
+            this.ilan = ilan;
+            this.cevirilen1 = cevirilen1;
+            this.cevirilen2 = cevirilen2;
+            InitializeComponent(basliklar);
         }
 
         private void bildir_yuk_ekrani_Load(object sender, EventArgs e)
         {
             this.Icon = Resource1.obsario;
-            this.Text = globalvariable.ceviri("confirm") + " " + globalvariable.ceviri("addload");
+            this.Text = globalvariable.ceviri("confirm") + " " + globalvariable.ceviri(ilan);
             radButton1.Text = globalvariable.ceviri("confirm");
             radButton2.Text = globalvariable.ceviri("edit");
             foreach (Control c in radPanel1.Controls)
@@ -34,7 +47,7 @@ namespace valdevo
                     {
                         c.Text = string.Join(" - ", Array.ConvertAll(c.Tag.ToString().Split('-'), globalvariable.ceviri)) + ":";
                     }
-                    else if (r.Sayi > 2 && r.Sayi < 9)
+                    else if (r.Sayi >= cevirilen1 && r.Sayi <= cevirilen2)
                     {
                         c.Text = globalvariable.ceviri(onay[r.Sayi]);
                     }
