@@ -21,11 +21,11 @@ namespace tests
             Assert.Equal(1, gv.Rows.Count);
             Assert.Equal(firm, gv.Rows[0].Cells["ad"].Value);
             Assert.Equal("Türkiye", gv.Rows[0].Cells["ulke"].Value);
-            Assert.Equal(new[] { "Add this company to your contact list?", "Your request was sent" }, Reply(() => Command(gv, "ekle"), 2));
+            Assert.Equal(new[] { "Add this company to your contact list?", "Your request was sent" }, Ui.Reply(() => Command(gv, "ekle"), 2));
 
             Search(main, "Rhein");
             Ui.Pump(() => globalvariable.irtibatlistesindevarmi("102"));
-            Assert.Equal(new[] { "This company is already in your contact list" }, Reply(() => Command(gv, "ekle"), 1));
+            Assert.Equal(new[] { "This company is already in your contact list" }, Ui.Reply(() => Command(gv, "ekle"), 1));
 
             Assert.Equal("1 new contact requests", Ui.Find<Control>(Ui.SignIn(mail, "secret123"), "yeniirtibat").Text);
         }
@@ -47,7 +47,7 @@ namespace tests
             RadGridView gv = Requests(mailA, mailB);
             string idA = gv.Rows[0].Cells["id"].Value.ToString(), idB = globalvariable.Uyeid;
             Assert.Equal(a, gv.Rows[0].Cells["ad"].Value);
-            Assert.Equal(new[] { "Add this company to your contact list?", "Your request was sent" }, Reply(() => Command(gv, "kabul"), 2));
+            Assert.Equal(new[] { "Add this company to your contact list?", "Your request was sent" }, Ui.Reply(() => Command(gv, "kabul"), 2));
             Assert.Equal(0, gv.Rows.Count);
             OBSARIO2 main = Ui.Form<OBSARIO2>();
             Assert.True(Ui.Pump(() => main.Controls.Find(idA, true).Length == 1));
@@ -63,8 +63,8 @@ namespace tests
             RadGridView first = Requests(mailA, mailB);
             Ui.Click(Ui.Find<Control>(Ui.Form<OBSARIO2>(), "yeniirtibat"));
             RadGridView stale = Ui.Find<RadGridView>(Ui.Form<addtoconlist>(), "radGridView1");
-            Reply(() => Command(first, "kabul"), 2);
-            Assert.Equal(new[] { "Add this company to your contact list?", "Your request was sent" }, Reply(() => Command(stale, "kabul"), 2));
+            Ui.Reply(() => Command(first, "kabul"), 2);
+            Assert.Equal(new[] { "Add this company to your contact list?", "Your request was sent" }, Ui.Reply(() => Command(stale, "kabul"), 2));
             Assert.Equal(0, stale.Rows.Count);
             string idB = globalvariable.Uyeid;
 
@@ -139,7 +139,7 @@ namespace tests
             OBSARIO2 main = Ui.SignIn(mailB, "secret123");
             string b = user.Uyefirma;
             main = Ui.SignIn(mailA, "secret123");
-            Reply(() => Command(Search(main, b), "ekle"), 2);
+            Ui.Reply(() => Command(Search(main, b), "ekle"), 2);
             main = Ui.SignIn(mailB, "secret123");
             Ui.Click(Ui.Find<Control>(main, "yeniirtibat"));
             return Ui.Find<RadGridView>(Ui.Form<addtoconlist>(), "radGridView1");
@@ -152,29 +152,5 @@ namespace tests
                 .Invoke(gv, new object[] { new DataGridViewCellEventArgs(((DataGridView)gv).Columns[column].Index, 0) });
         }
 
-        /// <summary>Runs the action, answers Yes to the message boxes it shows and returns their texts.</summary>
-        static List<string> Reply(Action act, int boxes)
-        {
-            List<string> texts = new List<string>();
-            Form last = null;
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                try
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                    if (box == null || box == last) return;
-                    last = box;
-                    texts.Add((string)Ui.Field(box, "msgbox_text"));
-                    box.BeginInvoke((MethodInvoker)(() => box.DialogResult = DialogResult.Yes));
-                }
-                catch (InvalidOperationException) { }
-            };
-            t.Start();
-            act();
-            Ui.Pump(() => texts.Count >= boxes);
-            t.Dispose();
-            return texts;
-        }
     }
 }

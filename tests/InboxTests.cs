@@ -58,11 +58,11 @@ namespace tests
             Assert.True(Ui.Pump(() => Ui.Find<Control>(main, "radToggleButton1").Text == "Inbox(0)"));
 
             string detail = null;
-            Assert.True(Modal<tmdetay>(() => Cell(grid, r, "OnCellDoubleClick"), t => detail = Ui.Find<Control>(t, "radTextBox1").Text));
+            Assert.True(Ui.Modal<tmdetay>(() => Cell(grid, r, "OnCellDoubleClick"), t => detail = Ui.Find<Control>(t, "radTextBox1").Text));
             Assert.Contains("Company name : " + from, detail);
             Assert.Contains("Subject : " + konu + "\r\n\r\nText of " + konu, detail);
 
-            Yes(() => ((ToolStripMenuItem)Ui.Field(ge, "toolStripMenuItem2")).PerformClick());
+            Ui.Reply(() => ((ToolStripMenuItem)Ui.Field(ge, "toolStripMenuItem2")).PerformClick(), 1);
             Assert.Equal(-1, Row(grid, "konu", konu));
             tree.SelectedNode = tree.Nodes[0].Nodes[3];
             Cell(grid, Row(grid, "konu", konu), "OnCellClick");
@@ -105,16 +105,16 @@ namespace tests
             Assert.EndsWith("Details : \r\n\r\n" + detay, Ui.Find<Control>(ge, "radTextBox1").Text);
             Assert.Equal("1", grid.Rows[r].Cells["okundu"].Value.ToString());
             string detail = null;
-            Assert.True(Modal<tmdetay>(() => Cell(grid, r, "OnCellDoubleClick"), t => detail = Ui.Find<Control>(t, "radTextBox1").Text));
+            Assert.True(Ui.Modal<tmdetay>(() => Cell(grid, r, "OnCellDoubleClick"), t => detail = Ui.Find<Control>(t, "radTextBox1").Text));
             Assert.Contains("Price : 900 TL", detail);
             Assert.EndsWith(detay, detail);
 
             string recipient = null;
-            Assert.True(Modal<mesajgonder>(() => ((ToolStripMenuItem)Ui.Field(ge, "mesajGönderToolStripMenuItem")).PerformClick(),
+            Assert.True(Ui.Modal<mesajgonder>(() => ((ToolStripMenuItem)Ui.Field(ge, "mesajGönderToolStripMenuItem")).PerformClick(),
                 m => recipient = Ui.Find<Control>(m, "radLabel6").Text));
             Assert.Equal("[" + fromId + "] " + from, recipient);
 
-            Yes(() => ((ToolStripMenuItem)Ui.Field(ge, "silToolStripMenuItem1")).PerformClick());
+            Ui.Reply(() => ((ToolStripMenuItem)Ui.Field(ge, "silToolStripMenuItem1")).PerformClick(), 1);
             Assert.Equal(-1, Row(grid, "detay", detay));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM teklifler WHERE detay='" + detay + "'"));
         }
@@ -127,7 +127,7 @@ namespace tests
             Ui.Find<RadPageView>(ge, "radPageView1").SelectedPage = (RadPageViewPage)Ui.Field(ge, "notpage");
             RadTreeView tree = Ui.Find<RadTreeView>(ge, "radTreeView2");
             string konu = "Call Hans " + DateTime.Now.Ticks;
-            Assert.True(Modal<notekle>(() => tree.SelectedNode = tree.Nodes[0].Nodes[2], n =>
+            Assert.True(Ui.Modal<notekle>(() => tree.SelectedNode = tree.Nodes[0].Nodes[2], n =>
             {
                 Ui.Find<Control>(n, "konu").Text = konu;
                 Ui.Find<Control>(n, "icerik").Text = "About the Munich load";
@@ -142,7 +142,7 @@ namespace tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM notlar WHERE konu='" + konu + "' AND icerik='About the Munich load' AND hatirlat=1 AND aktif=0 AND gosterim=0 AND simdi<>''"));
 
             Cell(grid, r, "OnCellClick");
-            Yes(() => ((ToolStripMenuItem)Ui.Field(ge, "silToolStripMenuItem")).PerformClick());
+            Ui.Reply(() => ((ToolStripMenuItem)Ui.Field(ge, "silToolStripMenuItem")).PerformClick(), 1);
             Assert.Equal(-1, Row(grid, "konu", konu));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM notlar WHERE konu='" + konu + "'"));
         }
@@ -201,7 +201,7 @@ namespace tests
             Ui.SignIn(Ui.Register("Empty " + DateTime.Now.Ticks, true), "secret123");
             gelengiden ge = Inbox();
             int sent = Count("SELECT COUNT(*) FROM gidenmesaj");
-            Assert.False(Modal<mesajgonder>(() => ((ToolStripMenuItem)Ui.Field(ge, "toolStripMenuItem1")).PerformClick(), m => { }));
+            Assert.False(Ui.Modal<mesajgonder>(() => ((ToolStripMenuItem)Ui.Field(ge, "toolStripMenuItem1")).PerformClick(), m => { }));
             Assert.Equal(sent, Count("SELECT COUNT(*) FROM gidenmesaj"));
         }
 
@@ -248,40 +248,5 @@ namespace tests
             }
         }
 
-        /// <summary>Runs the action, which opens a T modally; hands the open T to inside, then closes it.</summary>
-        static bool Modal<T>(Action act, Action<T> inside) where T : Form
-        {
-            bool seen = false;
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null || seen) return;
-                seen = true;
-                t.Stop();
-                inside(f);
-                if (!f.IsDisposed) f.Close();
-            };
-            t.Start();
-            act();
-            t.Dispose();
-            return seen;
-        }
-
-        /// <summary>Runs the action and answers its confirmation box with Yes.</summary>
-        static void Yes(Action act)
-        {
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null) return;
-                t.Stop();
-                box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick();
-            };
-            t.Start();
-            act();
-            t.Dispose();
-        }
     }
 }

@@ -32,29 +32,6 @@ namespace tests
             return Newest("yuk");
         }
 
-        /// <summary>Runs open, which shows a T with ShowDialog, and drives that dialog (drive must close it).</summary>
-        static void Modal<T>(Action open, Action<T> drive) where T : Form
-        {
-            bool done = false;
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                try
-                {
-                    T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                    if (f == null || done) return;
-                    done = true;
-                    t.Stop();
-                    drive(f);
-                }
-                catch (InvalidOperationException) { }
-            };
-            t.Start();
-            open();
-            t.Dispose();
-            Assert.True(done);
-        }
-
         static void Details(RadGridView g, int row)
         {
             typeof(RadGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -108,7 +85,7 @@ namespace tests
             string id = PostLoad("DE", "2");
             RadGridView g = Listed(new gelensonyukler());
             Assert.Equal(id, g.Rows[0].Cells["ID"].Value.ToString());
-            Modal<yukdetay_yuk_ekrani>(() => Details(g, 0), d =>
+            Assert.True(Ui.Modal<yukdetay_yuk_ekrani>(() => Details(g, 0), d =>
             {
                 Assert.Equal(int.Parse(id), d.id);
                 Assert.Equal("Company name:", Label(d, "companyname"));
@@ -117,7 +94,7 @@ namespace tests
                 Assert.Equal("Sea", Label(d, "8"));
                 Assert.Equal("7 ton", Label(d, "12") + " " + Label(d, "13"));
                 d.Close();
-            });
+            }));
         }
 
         [Fact]

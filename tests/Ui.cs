@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -68,6 +69,55 @@ namespace tests
             Pump(() => text != null, ms);
             t.Dispose();
             return text;
+        }
+
+        /// <summary>Runs the action, which opens a T modally; hands the open T to inside, then closes it.</summary>
+        public static bool Modal<T>(Action act, Action<T> inside) where T : Form
+        {
+            bool seen = false;
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                try
+                {
+                    T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                    if (f == null || seen) return;
+                    seen = true;
+                    t.Stop();
+                    inside(f);
+                    if (!f.IsDisposed) f.Close();
+                }
+                catch (InvalidOperationException) { }
+            };
+            t.Start();
+            act();
+            t.Dispose();
+            return seen;
+        }
+
+        /// <summary>Runs the action, answers Yes to the message boxes it shows and returns their texts.</summary>
+        public static List<string> Reply(Action act, int boxes)
+        {
+            List<string> texts = new List<string>();
+            Form last = null;
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                try
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box == null || box == last) return;
+                    last = box;
+                    texts.Add((string)Field(box, "msgbox_text"));
+                    box.BeginInvoke((MethodInvoker)(() => box.DialogResult = DialogResult.Yes));
+                }
+                catch (InvalidOperationException) { }
+            };
+            t.Start();
+            act();
+            Pump(() => texts.Count >= boxes);
+            t.Dispose();
+            return texts;
         }
 
         public static object Field(object o, string name)
