@@ -29,9 +29,9 @@ namespace valdevo
                         var yenif = (Form)item;
                         if(yenif.Tag!=null && yenif.Tag.ToString().Trim().Equals(s))
                         {
-                            yenif.Close();
                             hata = false;
                             MessageBox.Show(globalvariable.ceviri("ilansent"));
+                            yenif.Close();
                         }
                     }
                 }

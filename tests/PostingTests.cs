@@ -48,15 +48,44 @@ namespace tests
             }
         }
 
-        static bildir_yuk OpenLoadForm(int location)
+        /// <summary>The load form from the tray's menu (shown on this thread) or from its tile (modal on a pool thread).</summary>
+        static bildir_yuk OpenLoadForm(int location, bool fromTile = false)
         {
-            Ui.SignIn("demo@anadolu.example", "demo1234");
-            ((ToolStripMenuItem)Ui.Field(Ui.Form<OBSARIO>(), "yuk")).PerformClick();
-            bildir_yuk f = Ui.Form<bildir_yuk>();
+            OBSARIO2 main = Ui.SignIn("demo@anadolu.example", "demo1234");
+            bildir_yuk f;
+            if (fromTile)
+            {
+                f = Ui.Tile<bildir_yuk>(main, "radToggleButton2", "radButton2");
+            }
+            else
+            {
+                ((ToolStripMenuItem)Ui.Field(Ui.Form<OBSARIO>(), "yuk")).PerformClick();
+                f = Ui.Form<bildir_yuk>();
+            }
             Ui.Pump(() => (bool)Ui.Field(f, "acildimi"));
-            Ui.Find<RadDropDownList>(f, "radDropDownList1").SelectedValue = location;
-            Ui.Find<RadDropDownList>(f, "radDropDownList3").SelectedValue = "TR";
+            Ui.On(f, () =>
+            {
+                Ui.Find<RadDropDownList>(f, "radDropDownList1").SelectedValue = location;
+                Ui.Find<RadDropDownList>(f, "radDropDownList3").SelectedValue = "TR";
+            });
             return f;
+        }
+
+        /// <summary>Clicks send on a form opened from a tile and Confirm in the confirmation window that it opens
+        /// modally; returns what that window showed, once the message box that ends the job is answered.</summary>
+        static List<string> ConfirmedFromTile(Form f, string send)
+        {
+            Ui.On(f, () => Ui.Click(Ui.Find<Control>(f, send)), 0);
+            Form onay = null;
+            Ui.Pump(() => (onay = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name.EndsWith("_ekrani") && x.Visible)) != null);
+            List<string> shown = null;
+            Assert.Equal("Your listing was sent", Ui.Answer(() => Ui.On(onay, () =>
+            {
+                shown = Ui.Find<Control>(onay, "radPanel1").Controls.Cast<Control>().Select(c => c.Text).ToList();
+                Ui.Click(Ui.Find<Control>(onay, "radButton1"));
+            }, 0)));
+            Assert.True(Ui.Pump(() => f.IsDisposed && onay.IsDisposed && Application.OpenForms.OfType<OBSARIO2>().Single().Enabled));
+            return shown;
         }
 
         /// <summary>The program opens these forms with ShowDialog on a pool thread (OBSARIO2.asd2): shown here.</summary>
@@ -88,18 +117,20 @@ namespace tests
         }
 
         [Fact]
-        public void AdvancedLoadPostsItsPanels()
+        public void AdvancedLoadFromItsTilePostsItsPanels()
         {
-            bildir_yuk f = OpenLoadForm(1);
-            Ui.Find<RadDropDownList>(f, "radDropDownList4").SelectedValue = "DE";
-            Ui.Find<RadPageView>(f, "radPageView1").SelectedPage = Ui.Find<RadPageViewPage>(f, "radPageViewPage2");
+            bildir_yuk f = OpenLoadForm(1, true);
             string weight = Unique();
-            Ui.Find<Control>(f, "maltonaj").Text = weight;
-            Ui.Find<Control>(f, "malhacim").Text = "50";
-            Ui.Find<RadDropDownList>(f, "yuklemebicim").SelectedValue = "3";
-            Ui.Find<Control>(f, "yyetkili").Text = "Test Person";
-            List<string> shown = null;
-            Assert.Equal("Your listing was sent", Ui.Answer(() => shown = Confirming(() => Ui.Click(Ui.Find<Control>(f, "radButton2")), "radButton1")));
+            Ui.On(f, () =>
+            {
+                Ui.Find<RadDropDownList>(f, "radDropDownList4").SelectedValue = "DE";
+                Ui.Find<RadPageView>(f, "radPageView1").SelectedPage = Ui.Find<RadPageViewPage>(f, "radPageViewPage2");
+                Ui.Find<Control>(f, "maltonaj").Text = weight;
+                Ui.Find<Control>(f, "malhacim").Text = "50";
+                Ui.Find<RadDropDownList>(f, "yuklemebicim").SelectedValue = "3";
+                Ui.Find<Control>(f, "yyetkili").Text = "Test Person";
+            });
+            List<string> shown = ConfirmedFromTile(f, "radButton2");
             Assert.Contains("Part load", shown);
             Assert.Contains("Test Person", shown);
             DataRow row = Listed("frtscr", "TR", "weight", weight);
@@ -110,21 +141,22 @@ namespace tests
         }
 
         [Fact]
-        public void WarehouseRequestIsConfirmedPostedAndListed()
+        public void WarehouseRequestFromItsTileIsConfirmedPostedAndListed()
         {
-            bildir_depo f = Open<bildir_depo>();
-            Ui.Find<RadDropDownList>(f, "radDropDownList1").SelectedValue = "TR";
+            bildir_depo f = Ui.Tile<bildir_depo>(Ui.SignIn("demo@anadolu.example", "demo1234"), "radToggleButton4", "radButton3");
+            Ui.Pump(() => (bool)Ui.Field(f, "acildimi"));
             string tonnage = Unique();
-            Ui.Find<Control>(f, "tonaj").Text = tonnage;
-            Ui.Find<Control>(f, "hacim").Text = "60";
-            Ui.Find<Control>(f, "gunsayisi").Text = "14";
-            Ui.Find<Control>(f, "yetkili").Text = "Test Person";
-            Ui.Find<RadDropDownList>(f, "ambalaj").SelectedValue = "2";
-            Ui.Find<RadCheckBox>(f, "warehouse_6").Checked = true;
-            List<string> shown = null;
-            Assert.Equal("Your listing was sent", Ui.Answer(() => shown = Confirming(() => Ui.Click(Ui.Find<Control>(f, "radButton1")), "radButton1")));
-            Assert.Contains("Cold storage,", shown);
-            Assert.True(f.IsDisposed);
+            Ui.On(f, () =>
+            {
+                Ui.Find<RadDropDownList>(f, "radDropDownList1").SelectedValue = "TR";
+                Ui.Find<Control>(f, "tonaj").Text = tonnage;
+                Ui.Find<Control>(f, "hacim").Text = "60";
+                Ui.Find<Control>(f, "gunsayisi").Text = "14";
+                Ui.Find<Control>(f, "yetkili").Text = "Test Person";
+                Ui.Find<RadDropDownList>(f, "ambalaj").SelectedValue = "2";
+                Ui.Find<RadCheckBox>(f, "warehouse_6").Checked = true;
+            });
+            Assert.Contains("Cold storage,", ConfirmedFromTile(f, "radButton1"));
             DataRow row = Listed("warescr", "TR", "tonaj", tonnage);
             Assert.Equal("14", row["days"]);
             Assert.Equal("2", row["packtype"]);

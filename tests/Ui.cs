@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using valdevo;
+using Xunit;
 using Timer = System.Windows.Forms.Timer;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -43,6 +44,28 @@ namespace tests
         {
             c.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Runs act on the thread of c's window, as a click there does, and waits ms for it (0: not at all,
+        /// for an act that opens a modal window there).</summary>
+        public static void On(Control c, Action act, int ms = 15000)
+        {
+            Exception error = null;
+            bool done = false;
+            c.BeginInvoke((MethodInvoker)(() => { try { act(); } catch (Exception e) { error = e; } done = true; }));
+            if (ms > 0) Assert.True(Pump(() => done, ms), "still running on " + c.Name);
+            if (error != null) throw new Exception(c.Name, error);
+        }
+
+        /// <summary>Clicks a tile of the main window, then the sub-button if one is named: the program opens the T
+        /// that they stand for with ShowDialog on a pool thread. Returns it once it is shown.</summary>
+        public static T Tile<T>(OBSARIO2 main, string tile, string sub = null) where T : Form
+        {
+            Click(Find<Control>(main, tile));
+            if (sub != null) Click(Find<Control>(main, sub));
+            T f = null;
+            Pump(() => (f = Application.OpenForms.OfType<T>().LastOrDefault(x => x.Visible)) != null);
+            return f;
         }
 
         /// <summary>Runs the action, answers the first message box that it or a thread it starts

@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.Primitives;
@@ -17,6 +18,34 @@ namespace Telerik.WinControls.UI
         public bool ShowItemToolTips { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+
+        // Mono hands every WinForms synchronization context's work to its first UI thread. A form that runs its own
+        // loop on a pool thread gets what is posted from its thread (a BackgroundWorker's completion) back on that
+        // thread while it is open, as .NET does, so that the controls it touches belong to the form's thread.
+        SynchronizationContext before;
+        protected override void OnLoad(EventArgs e)
+        {
+            if (Thread.CurrentThread.IsThreadPoolThread)
+            {
+                before = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(new FormContext(this));
+            }
+            base.OnLoad(e);
+        }
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            FormContext mine = SynchronizationContext.Current as FormContext;
+            if (mine != null && mine.form == this) SynchronizationContext.SetSynchronizationContext(before);
+            base.OnFormClosed(e);
+        }
+
+        class FormContext : SynchronizationContext
+        {
+            internal readonly Control form;
+            public FormContext(Control form) { this.form = form; }
+            public override void Post(SendOrPostCallback d, object state) { form.BeginInvoke(d, state); }
+            public override void Send(SendOrPostCallback d, object state) { form.Invoke(d, state); }
+        }
     }
 
     public class RadLabel : Label, RadControl, ISupportInitialize
