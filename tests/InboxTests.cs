@@ -17,7 +17,7 @@ namespace tests
             string to = Ui.Register("Recipient " + DateTime.Now.Ticks, true);
             Ui.SignIn(to, "secret123");
             string toId = globalvariable.Uyeid;
-            Ui.SignIn(Ui.Register("Sender " + DateTime.Now.Ticks, true), "secret123");
+            OBSARIO2 main = Ui.SignIn(Ui.Register("Sender " + DateTime.Now.Ticks, true), "secret123");
             string konu = "Sent " + DateTime.Now.Ticks;
             Send(int.Parse(toId), "Recipient", konu, "Body of " + konu);
             using (dbdendtyeat db = new dbdendtyeat("SELECT alanid, alanad, icerik FROM gidenmesaj WHERE konu='" + konu + "'", true))
@@ -25,11 +25,16 @@ namespace tests
                 Assert.Equal(toId + "|Recipient|Body of " + konu, string.Join("|", db.Dt.Rows[0].ItemArray));
             }
 
-            gelengiden ge = Inbox();
-            RadTreeView tree = Ui.Find<RadTreeView>(ge, "radTreeView1");
-            tree.SelectedNode = tree.Nodes[0].Nodes[1];
-            RadGridView grid = Ui.Find<RadGridView>(ge, "radGridView1");
-            Assert.Equal("Recipient", grid.Rows[Row(grid, "konu", konu)].Cells["alanad"].Value);
+            gelengiden ge = Ui.Tile<gelengiden>(main, "radToggleButton1");
+            Ui.On(ge, () =>
+            {
+                RadTreeView tree = Ui.Find<RadTreeView>(ge, "radTreeView1");
+                tree.SelectedNode = tree.Nodes[0].Nodes[1];
+                RadGridView grid = Ui.Find<RadGridView>(ge, "radGridView1");
+                Assert.Equal("Recipient", grid.Rows[Row(grid, "konu", konu)].Cells["alanad"].Value);
+                ge.Close();
+            });
+            Assert.True(Ui.Pump(() => main.Enabled));
         }
 
         [Fact]

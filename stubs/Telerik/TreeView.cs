@@ -22,7 +22,10 @@ namespace Telerik.WinControls.UI
             base.OnAfterSelect(e);
             if (SelectedNodeChanged != null) SelectedNodeChanged(this, new RadTreeViewEventArgs(e.Node as RadTreeNode));
         }
-        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Apply(Nodes); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); ApplyAll(); }
+        // In one update: a node's Expand scrolls the tree otherwise, which Mono's X11 driver does not survive on a
+        // second UI thread.
+        void ApplyAll() { BeginUpdate(); Apply(Nodes); EndUpdate(); }
         void Apply(TreeNodeCollection nodes)
         {
             foreach (TreeNode n in nodes)
@@ -41,7 +44,7 @@ namespace Telerik.WinControls.UI
             }
         }
         public void BeginInit() { }
-        public void EndInit() { Apply(Nodes); }
+        public void EndInit() { ApplyAll(); }
     }
 
     public class RadTreeNode : TreeNode
