@@ -52,34 +52,35 @@ namespace tests
         }
 
         [Fact]
-        public void UnitConverterConvertsLengthVolumeWeightAndCubicMetres()
+        public void UnitConverterFromItsTileConvertsLengthVolumeWeightAndCubicMetres()
         {
-            Ui.Start(false);
-            converter co = Open(new converter());
-            Control kutu1 = Ui.Find<Control>(co, "radTextBox1"), kutu2 = Ui.Find<Control>(co, "radTextBox2");
-            foreach (string[] d in new[] {
-                new[] { "radToggleButton3", "2", "kilometre[km]", "metre[m]", "2000" },
-                new[] { "radToggleButton3", "1,5", "mile[mi]", "foot[ft]", "7920" },
-                new[] { "radToggleButton2", "1", "cubic metre[m3]", "litre[l]", "1000" },
-                new[] { "radToggleButton1", "2", "ton[t]", "kilogram[kg]", "2000" } })
+            converter co = Ui.Tile<converter>(Ui.SignIn("demo@anadolu.example", "demo1234"), "radToggleButton12");
+            Ui.On(co, () =>
             {
-                Ui.Click(Ui.Find<Control>(co, d[0]));
-                kutu1.Text = d[1];
-                Pick(Ui.Find<Control>(co, "radDropDownList1"), d[2]);
-                Pick(Ui.Find<Control>(co, "radDropDownList2"), d[3]);
+                Control kutu1 = Ui.Find<Control>(co, "radTextBox1"), kutu2 = Ui.Find<Control>(co, "radTextBox2");
+                foreach (string[] d in new[] {
+                    new[] { "radToggleButton3", "3,5", "mile[mi]", "kilometre[km]", "5,632704" },
+                    new[] { "radToggleButton2", "1", "cubic metre[m3]", "litre[l]", "1000" },
+                    new[] { "radToggleButton1", "2", "ton[t]", "kilogram[kg]", "2000" } })
+                {
+                    Ui.Click(Ui.Find<Control>(co, d[0]));
+                    kutu1.Text = d[1];
+                    Pick(Ui.Find<Control>(co, "radDropDownList1"), d[2]);
+                    Pick(Ui.Find<Control>(co, "radDropDownList2"), d[3]);
+                    Ui.Click(Ui.Find<Control>(co, "radButton1"));
+                    Assert.Equal(double.Parse(d[4]), double.Parse(kutu2.Text), 6);
+                }
+                Ui.Click(Ui.Find<Control>(co, "radToggleButton4"));
+                Assert.Equal("millimetre[mm]", Ui.Find<Control>(co, "radDropDownList3").Text);
+                kutu1.Text = "2";
+                kutu2.Text = "300";
+                Ui.Find<Control>(co, "radTextBox3").Text = "4000";
+                Pick(Ui.Find<Control>(co, "radDropDownList1"), "metre[m]");
+                Pick(Ui.Find<Control>(co, "radDropDownList2"), "centimetre[cm]");
                 Ui.Click(Ui.Find<Control>(co, "radButton1"));
-                Assert.Equal(double.Parse(d[4]), double.Parse(kutu2.Text), 6);
-            }
-            Ui.Click(Ui.Find<Control>(co, "radToggleButton4"));
-            kutu1.Text = "2";
-            kutu2.Text = "300";
-            Ui.Find<Control>(co, "radTextBox3").Text = "4000";
-            Pick(Ui.Find<Control>(co, "radDropDownList1"), "metre[m]");
-            Pick(Ui.Find<Control>(co, "radDropDownList2"), "centimetre[cm]");
-            Pick(Ui.Find<Control>(co, "radDropDownList3"), "millimetre[mm]");
-            Ui.Click(Ui.Find<Control>(co, "radButton1"));
-            Assert.Equal("24 m3", Ui.Find<Control>(co, "radLabel1").Text);
-            co.Close();
+                Assert.Equal("24 m3", Ui.Find<Control>(co, "radLabel1").Text);
+                co.Close();
+            });
         }
 
         [Fact]

@@ -169,17 +169,20 @@ namespace Telerik.WinControls.UI
             try
             {
                 items.Clear();
+                PropertyDescriptor dp = null;
                 if (dataSource != null)
                 {
                     IList list = ListBindingHelper.GetList(dataSource) as IList;
                     PropertyDescriptorCollection props = ListBindingHelper.GetListItemProperties(dataSource);
-                    PropertyDescriptor dp = displayMember.Length > 0 ? props.Find(displayMember, true) : null;
+                    dp = displayMember.Length > 0 ? props.Find(displayMember, true) : null;
                     PropertyDescriptor vp = valueMember.Length > 0 ? props.Find(valueMember, true) : null;
                     if (list != null)
                         foreach (object row in list)
                             items.Add(new RadListDataItem { Text = dp != null ? Convert.ToString(dp.GetValue(row)) : row.ToString(), Value = vp != null ? vp.GetValue(row) : row });
                 }
-                if (items.Count > 0) { byCode++; try { base.SelectedIndex = 0; } finally { byCode--; } }
+                // The first item is selected once the items show their display member: a bound row's own text
+                // would land in the editable box first and scroll it.
+                if (items.Count > 0 && dp != null) { byCode++; try { base.SelectedIndex = 0; } finally { byCode--; } }
             }
             finally { quiet--; }
             Notify();
