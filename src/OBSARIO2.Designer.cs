@@ -370,7 +370,6 @@ namespace valdevo
             this.sistemust.TabIndex = 16;
             this.sistemust.Text = "";
             this.sistemust.Visible = false;
-            this.sistemust.Click += new System.EventHandler(this.cmnt_Click);
             // 
             // timer3
             // 

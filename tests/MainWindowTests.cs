@@ -22,6 +22,9 @@ namespace tests
             }));
             Assert.StartsWith("1 ", Ui.Find<Control>(main, "yeniirtibat").Text);
             Assert.True(Ui.Find<Control>(main, "sistemust").Visible);
+            NAVLUN prices = null;
+            Assert.False(Ui.Modal<status>(() => prices = Ui.Tile<NAVLUN>(main, "sistemust"), s => { }));
+            Ui.On(prices, prices.Close);
             Assert.True(Ui.Pump(() => Ui.Find<Control>(main, "radLabel7").Text == "Online"));
 
             list.Controls.Clear();
