@@ -20,7 +20,9 @@ namespace tests
                 using (dbdendtyeat db = new dbdendtyeat("SELECT id FROM contlist", true))
                     return !db.Hata && db.Dt.Rows.Count == 2;
             }));
-            Assert.StartsWith("1 ", Ui.Find<Control>(main, "yeniirtibat").Text);
+            Control requests = Ui.Find<Control>(main, "yeniirtibat");
+            Assert.StartsWith("1 ", requests.Text);
+            Assert.True(requests.Right <= Ui.Find<Control>(main, "searchcompany").Left);
             Assert.True(Ui.Find<Control>(main, "sistemust").Visible);
             NAVLUN prices = null;
             Assert.False(Ui.Modal<status>(() => prices = Ui.Tile<NAVLUN>(main, "sistemust"), s => { }));

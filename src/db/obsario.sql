@@ -98,7 +98,7 @@ INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES
 ('map', 'Map'),
 ('materialtype', 'Material type'),
 ('messagesent', 'Your message was sent'),
-('newcontact', 'new contact requests'),
+('newcontact', 'new'),
 ('no', 'No'),
 ('note', 'Note'),
 ('notes', 'Notes'),
