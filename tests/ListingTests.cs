@@ -122,7 +122,9 @@ namespace tests
             Ui.Find<Control>(t, "isim").Text = "Ali Can";
             Ui.Find<Control>(t, "ayrinti").Text = "Two trucks";
             Ui.Find<Control>(t, "fiyat").Text = price;
-            Ui.Find<RadCheckBox>(t, "radCheckBox1").Checked = true;
+            RadCheckBox onay = Ui.Find<RadCheckBox>(t, "radCheckBox1");
+            Assert.True(onay.Width > TextRenderer.MeasureText(onay.Text, onay.Font).Width);
+            onay.Checked = true;
             Assert.Equal("Your offer was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(t, "radButton1"))));
             Assert.True(t.IsDisposed);
             using (dbdendtyeat db = new dbdendtyeat("SELECT ilantip, ilanno, fiyat FROM gidenteklifler ORDER BY teklifid DESC LIMIT 1", true))

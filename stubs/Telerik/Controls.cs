@@ -103,8 +103,10 @@ namespace Telerik.WinControls.UI
     public class StateChangedEventArgs : EventArgs { }
     public delegate void StateChangedEventHandler(object sender, StateChangedEventArgs args);
 
+    // Sizes itself to its text.
     public class RadCheckBox : CheckBox, RadControl, ISupportInitialize
     {
+        public RadCheckBox() { AutoSize = true; }
         public event StateChangedEventHandler ToggleStateChanged;
         protected override void OnCheckedChanged(EventArgs e)
         {
