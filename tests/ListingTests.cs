@@ -172,7 +172,7 @@ namespace tests
             RadGridView g = Ui.Find<RadGridView>(f, "radGridView1");
             Assert.True(Ui.Pump(() => Enumerable.Range(0, g.RowCount).Any(i => g.Rows[i].Cells["ID"].Value.ToString() == "212")));
             for (int i = 0; i < g.RowCount; i++)
-                Assert.Equal(globalvariable.ulkeisimiogren("DE") + " 2", g.Rows[i].Cells["hedefulke"].Value + " " + g.Rows[i].Cells["aractip"].Value);
+                Assert.Equal(globalvariable.ulkeisimiogren("DE") + " Frigorifik kamyon", g.Rows[i].Cells["hedefulke"].Value + " " + g.Rows[i].Cells["aractip"].Value);
         }
 
         [Fact]
@@ -189,7 +189,8 @@ namespace tests
             Func<int> row201 = () => Enumerable.Range(0, g.RowCount).Where(i => g.Rows[i].Cells["freight"].Value.ToString() == "201").DefaultIfEmpty(-1).First();
             Assert.True(Ui.Pump(() => row201() >= 0));
             int row = row201();
-            Assert.Equal("102 1850 EUR 13.12.2025", g.Rows[row].Cells["company"].Value + " " + g.Rows[row].Cells["amount"].Value + " " + g.Rows[row].Cells["date"].Value);
+            Assert.Equal("102 1850 EUR 13.12.2025 Other wagon", g.Rows[row].Cells["company"].Value + " " + g.Rows[row].Cells["amount"].Value + " "
+                + g.Rows[row].Cells["date"].Value + " " + g.Rows[row].Cells["vehicletype"].Value);
         }
 
         [Fact]

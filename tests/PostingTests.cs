@@ -136,7 +136,7 @@ namespace tests
             DataRow row = Listed("frtscr", "TR", "weight", weight);
             Assert.Equal("DE", row["to"]);
             Assert.Equal("Hamburg", row["tocity"]);
-            Assert.Equal("3", row["tip"]);
+            Assert.Equal("Parsiyel yük", row["tip"]);
             Assert.Equal("50", row["volume"]);
         }
 
@@ -154,12 +154,14 @@ namespace tests
                 Ui.Find<Control>(f, "gunsayisi").Text = "14";
                 Ui.Find<Control>(f, "yetkili").Text = "Test Person";
                 Ui.Find<RadDropDownList>(f, "ambalaj").SelectedValue = "2";
+                Ui.Find<RadDropDownList>(f, "malcins").SelectedValue = "3";
                 Ui.Find<RadCheckBox>(f, "warehouse_6").Checked = true;
             });
             Assert.Contains("Cold storage,", ConfirmedFromTile(f, "radButton1"));
             DataRow row = Listed("warescr", "TR", "tonaj", tonnage);
             Assert.Equal("14", row["days"]);
             Assert.Equal("2", row["packtype"]);
+            Assert.Equal("Kimyasallar", row["materialtype"]);
             Assert.Equal("60", row["hacim"]);
         }
 
@@ -206,7 +208,7 @@ namespace tests
             Assert.Equal("Your listing was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(f, "radButton1"))));
             Assert.True(f.IsDisposed);
             DataRow row = Listed("trkscr", "TR", "tonaj", tonnage);
-            Assert.Equal("2", row["aractip"]);
+            Assert.Equal("Frigorifik kamyon", row["aractip"]);
             Assert.Equal("DE", row["hedefulke"]);
             Assert.Equal("Hamburg", row["hedefsehir"]);
             Assert.Equal("BG,RO", row["digerulkeler"]);

@@ -37,6 +37,13 @@ var kinds = new Dictionary<string, (string Date, string Country, string[] Filter
         ["ID=id", "firmaid", "firma", "tarih", "days", "kalkisulke", "kalkissehir", "portofreg", "ulkeler", "bayrak"]),
 };
 
+// The list column that the list pages answer as text in the asked language (lang=), and the posting forms' list its
+// codes come from (the term rows of data.xml); the detail pages answer the code, which the program translates.
+var listTerms = new Dictionary<string, (string Field, string Of)>
+{
+    ["frt"] = ("yuklemebicim", "yuklemebicim"), ["trk"] = ("aractip", "vasitaozel"), ["ware"] = ("malcins", "malcins"),
+};
+
 var builder = WebApplication.CreateSlimBuilder();
 builder.Logging.ClearProviders();
 builder.WebHost.UseUrls("http://127.0.0.1:" + (args.Length > 0 ? args[0] : "8080"));
@@ -170,7 +177,7 @@ string? Answer(string page, Dictionary<string, string> f)
                 .Where(x => x.l != null && V(x.l, "ybululke") == P("from") && V(x.l, "ygitulke") == P("to") && V(x.l, "ftype") == P("way"))
                 .Select(x => new Row { ["freight"] = x.l!["id"], ["company"] = x.o["gonderenid"], ["currency"] = x.o["parabirimi"], ["waytype"] = V(x.l, "ftype"),
                     ["fromcountry"] = V(x.l, "ybululke"), ["tocountry"] = V(x.l, "ygitulke"), ["fromcity"] = V(x.l, "ybulsehir"), ["tocity"] = V(x.l, "ygitsehir"),
-                    ["amount"] = x.o["fiyat"], ["vehicletype"] = V(x.l, "vasitaozel"), ["date"] = x.o["tarih"] }),
+                    ["amount"] = x.o["fiyat"], ["vehicletype"] = Term("vasitaozel", V(x.l, "vasitaozel"), P("lang")), ["date"] = x.o["tarih"] }),
                 "freight", "company", "currency", "waytype", "fromcountry", "tocountry", "fromcity", "tocity", "amount", "vehicletype", "date");
         case "cargotrack.asp":
         {
@@ -198,7 +205,8 @@ string? Answer(string page, Dictionary<string, string> f)
     }
     if (g[3].Value == "scr")
         return Xml(Of(stem).Where(r => V(r, kind.Country) == P("country") && kind.Filters.All(x => P(x.Split('=')[0]) == "" || V(r, x.Split('=')[^1]) == P(x.Split('=')[0])))
-            .OrderByDescending(r => Num(r["id"])), kind.Cols);
+            .OrderByDescending(r => Num(r["id"]))
+            .Select(r => listTerms.TryGetValue(stem, out var t) ? new Row(r) { [t.Field] = Term(t.Of, V(r, t.Field), P("lang")) } : r), kind.Cols);
     if (Key(Member(P("firmaid")), (s, _) => s + P("id") + "KEY_SALT_PLACEHOLDER") == null) return Err("1");
     var p = Of(stem).FirstOrDefault(r => r["id"] == P("id"));
     if (p == null) return Xml([]);
@@ -211,6 +219,12 @@ Row? ByMail(string mail) => Of("member").FirstOrDefault(m => V(m, "nmail").Equal
 // The database file: the one named on the command line, else the one the build made (src/obj/db, the file the program
 // writes at its first start), started from the checkout or from stubs/portal as dotnet run does.
 string? Db3() => args.Length > 1 ? args[1] : new[] { "src/obj/db/obsario.db3", "../../src/obj/db/obsario.db3" }.FirstOrDefault(File.Exists);
+// A code's text in a language (EN where the page names none that the term rows have); a code without a row stays as it is.
+string Term(string of, string code, string lang)
+{
+    var t = Of("term").FirstOrDefault(r => r["of"] == of && r["code"] == code);
+    return t == null ? code : V(t, lang.ToUpperInvariant()) is var s && s != "" ? s : V(t, "EN");
+}
 string Sent(string t, string id) => Of(t).Count(r => r["gonderenid"] == id).ToString();
 string NewId() => (++nextId).ToString();
 
