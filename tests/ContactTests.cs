@@ -27,7 +27,7 @@ namespace tests
             Ui.Pump(() => globalvariable.irtibatlistesindevarmi("102"));
             Assert.Equal(new[] { "This company is already in your contact list" }, Ui.Reply(() => Command(gv, "ekle"), 1));
 
-            Assert.Equal("1 new contact requests", Ui.Find<Control>(Ui.SignIn(mail, "secret123"), "yeniirtibat").Text);
+            Assert.Equal("1 new", Ui.Find<Control>(Ui.SignIn(mail, "secret123"), "yeniirtibat").Text);
         }
 
         [Fact]
@@ -69,7 +69,7 @@ namespace tests
             string idB = globalvariable.Uyeid;
 
             OBSARIO2 main = Ui.SignIn(mailA, "secret123");
-            Assert.Equal("0 new contact requests", Ui.Find<Control>(main, "yeniirtibat").Text);
+            Assert.Equal("0 new", Ui.Find<Control>(main, "yeniirtibat").Text);
             Assert.True(Ui.Pump(() => main.Controls.Find(idB, true).Length == 1));
         }
 

@@ -92,6 +92,7 @@ namespace tests
             ((RadCheckBox)Ui.Find<Control>(tv, "radCheckBox1")).Checked = true;
             Assert.Equal("Your offer was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(tv, "radButton1"))));
             gelengiden mine = Inbox();
+            Ui.Find<RadPageView>(mine, "radPageView1").SelectedPage = (RadPageViewPage)Ui.Field(mine, "teklifpage");
             RadTreeView offers = Ui.Find<RadTreeView>(mine, "radTreeView3");
             offers.SelectedNode = offers.Nodes[0].Nodes[1];
             RadGridView sent = Ui.Find<RadGridView>(mine, "radGridView1");

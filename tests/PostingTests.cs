@@ -71,8 +71,8 @@ namespace tests
             return f;
         }
 
-        /// <summary>Clicks send on a form opened from a tile and Confirm in the confirmation window that it opens
-        /// modally; returns what that window showed, once the message box that ends the job is answered.</summary>
+        /// <summary>Clicks send on a form opened from a tile and Confirm in the confirmation window that it opens;
+        /// returns what that window showed, once the message box that ends the job is answered.</summary>
         static List<string> ConfirmedFromTile(Form f, string send)
         {
             Ui.On(f, () => Ui.Click(Ui.Find<Control>(f, send)), 0);
@@ -166,24 +166,23 @@ namespace tests
         }
 
         [Fact]
-        public void OpenVesselIsConfirmedPostedAndListed()
+        public void OpenVesselFromItsTileIsConfirmedPostedAndListed()
         {
-            bildir_gemi f = Open<bildir_gemi>();
-            Ui.Find<RadDropDownList>(f, "kalkisulke").SelectedValue = "TR";
-            Ui.Find<RadDropDownList>(f, "bayrak").SelectedValue = "GB";
+            bildir_gemi f = Ui.Tile<bildir_gemi>(Ui.SignIn("demo@anadolu.example", "demo1234"), "radToggleButton5", "radButton3");
             string port = "Port " + Unique();
-            Ui.Find<Control>(f, "portofreg").Text = port;
-            Ui.Find<Control>(f, "liman").Text = "Alsancak";
-            Ui.Find<Control>(f, "days").Text = "7";
-            Ui.Find<Control>(f, "rota").Text = "Piraeus,Genoa";
-            Ui.Find<Control>(f, "ulkeler").Text = "DE,GB";
-            Ui.Find<Control>(f, "dwt").Text = "52000";
-            Ui.Find<Control>(f, "yetkili").Text = "Test Person";
-            Ui.Click(Ui.Find<Control>(f, "radButton1"));
-            bildir_gemi_ekrani onay = Ui.Form<bildir_gemi_ekrani>();
-            List<string> shown = onay.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).Select(c => c.Text).ToList();
-            Assert.Equal("Your listing was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(onay, "radButton1"))));
-            Assert.True(Ui.Pump(() => f.IsDisposed && onay.IsDisposed));
+            Ui.On(f, () =>
+            {
+                Ui.Find<RadDropDownList>(f, "kalkisulke").SelectedValue = "TR";
+                Ui.Find<RadDropDownList>(f, "bayrak").SelectedValue = "GB";
+                Ui.Find<Control>(f, "portofreg").Text = port;
+                Ui.Find<Control>(f, "liman").Text = "Alsancak";
+                Ui.Find<Control>(f, "days").Text = "7";
+                Ui.Find<Control>(f, "rota").Text = "Piraeus,Genoa";
+                Ui.Find<Control>(f, "ulkeler").Text = "DE,GB";
+                Ui.Find<Control>(f, "dwt").Text = "52000";
+                Ui.Find<Control>(f, "yetkili").Text = "Test Person";
+            });
+            List<string> shown = ConfirmedFromTile(f, "radButton1");
             Assert.Contains("İstanbul - Alsancak", shown);
             Assert.Contains("DWT: 52000", shown);
             DataRow row = Listed("vesscr", "TR", "portofreg", port);
