@@ -419,14 +419,17 @@ namespace valdevo
                  }
                 using (postlaverigonder post = new postlaverigonder(veri, geturl, true))
                 {
-                    if (!post.Hata)
+                    if (!post.Hata && !new xmlhata(post.Ds.Tables[0]).Hata)
                     {
                         MessageBox.Show(globalvariable.ceviri("registrationsent"));
                         this.Close();
                     }
                 }
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show(globalvariable.ceviri("connectionerror"));
+            }
         }
 
         private void nweb_TextChanged(object sender, EventArgs e)

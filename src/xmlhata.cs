@@ -53,7 +53,10 @@ namespace valdevo
                     }
                 }
             }
-            catch { }
+            catch
+            {
+                hata = true;
+            }
         }
         private void profilegit(object asd)
         {
