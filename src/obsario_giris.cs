@@ -195,6 +195,12 @@ namespace valdevo
 
         private void comeback()
         {
+            // giris runs on a pool thread: the panels and timers change on the form's own thread.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke((MethodInvoker)comeback);
+                return;
+            }
             git = false;
             globalvariable.Email = "";
             globalvariable.Sifre = "";

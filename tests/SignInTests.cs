@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using valdevo;
@@ -34,14 +35,27 @@ namespace tests
         }
 
         [Fact]
+        public void AnEmailAlreadyRegisteredIsRefusedNotShownAsSent()
+        {
+            obsario_kayit kayit = Ui.Registration("Test nad", "demo@anadolu.example");
+            Assert.Equal("The portal refused the request (error 5).", Ui.Answer(() => Ui.Click(Ui.Find<Control>(kayit, "radButton1"))));
+            Assert.True(kayit.Visible);
+        }
+
+        [Fact]
         public void WrongPasswordShowsThePortalsMessageAndStays()
         {
             Ui.Start(false);
             obsario_giris giris = Ui.Form<obsario_giris>();
             Ui.Find<Control>(giris, "radTextBox1").Text = "demo@anadolu.example";
             Ui.Find<Control>(giris, "radTextBox2").Text = "wrong";
+            // The sign-in runs on a pool thread; the form comes back on its own thread.
+            Thread own = Thread.CurrentThread, shown = null;
+            Control panel = Ui.Find<Control>(giris, "radPanel1");
+            panel.VisibleChanged += (s, e) => shown = Thread.CurrentThread;
             Assert.NotNull(Ui.Answer(() => Ui.Click(Ui.Find<Control>(giris, "radButton2"))));
-            Assert.True(Ui.Pump(() => Ui.Find<Control>(giris, "radPanel1").Visible));
+            Assert.True(Ui.Pump(() => panel.Visible));
+            Assert.Same(own, shown);
             Assert.Empty(Application.OpenForms.OfType<OBSARIO2>());
         }
 
