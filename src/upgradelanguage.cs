@@ -93,7 +93,7 @@ namespace valdevo
             {             
                 // The language currently in use is always ticked and locked. Other rows can be
                 // ticked only when durum is "1".
-                if (radGridView1.Rows[i].Cells["kod"].Value.ToString().ToUpper().Equals(globalvariable.Kullandigi_dil))
+                if (radGridView1.Rows[i].Cells["kod"].Value.ToString().ToUpper(new CultureInfo("en-US", false)).Equals(globalvariable.Kullandigi_dil))
                 {
                      radGridView1.Rows[i].Cells["link"].Value = true;
                      radGridView1.Rows[i].Cells["link"].ReadOnly = true;
@@ -159,10 +159,14 @@ namespace valdevo
 
                 }
             }
-            this.timer1.Enabled = false;
-            this.radPanel1.Enabled = true;
-            this.radLabel1.Text = globalvariable.ceviri("upgradefinished");
-            this.radProgressBar1.Visible = false;
+            // The form's controls and timer change on its own thread.
+            this.Invoke((MethodInvoker)delegate
+            {
+                this.timer1.Enabled = false;
+                this.radPanel1.Enabled = true;
+                this.radLabel1.Text = globalvariable.ceviri("upgradefinished");
+                this.radProgressBar1.Visible = false;
+            });
             // Set last, so closing is allowed only after the panel, label and bar have been
             // restored.
             bitti = true;
@@ -220,7 +224,7 @@ namespace valdevo
                 {
                     // The bar's range is the word count, and the timer shows the index of the row
                     // last started. With 500 words the bar reaches 499 before it is hidden.
-                    radProgressBar1.Maximum = xmloku.Ds.Tables[0].Rows.Count;
+                    this.Invoke((MethodInvoker)delegate { radProgressBar1.Maximum = xmloku.Ds.Tables[0].Rows.Count; });
                     for (int i = 0; i < xmloku.Ds.Tables[0].Rows.Count; i++)
                     {
                         suankirow = i;
@@ -230,7 +234,7 @@ namespace valdevo
                         String sql = "UPDATE ceviriler SET kelime_" + lang.ToUpper(new CultureInfo("en-US", false));
 
                         sql += "='" + xmloku.Ds.Tables[0].Rows[i]["ceviri"].ToString().Replace("'","''") + "' WHERE cevirikod='" + xmloku.Ds.Tables[0].Rows[i]["kod"].ToString().Replace("'", "''") + "'";
-                        radTextBox1.Text = sql;
+                        this.BeginInvoke((MethodInvoker)delegate { radTextBox1.Text = sql; });
                         new dbyeveriyaz(sql, false);
                     }
                 }

@@ -106,10 +106,20 @@ namespace tests
                 DataGridViewRow tr = Dil(up, "TR");
                 Assert.Equal(true, tr.Cells["link"].Value);
                 Assert.True(tr.Cells["link"].ReadOnly);
+                // The download runs on a pool thread; the form's controls change on its own thread.
+                Thread own = Thread.CurrentThread;
+                bool off = false;
+                foreach (string n in new[] { "radLabel1", "radTextBox1", "radProgressBar1", "radPanel1" })
+                {
+                    Ui.Find<Control>(up, n).TextChanged += (s, e) => off |= Thread.CurrentThread != own;
+                    Ui.Find<Control>(up, n).VisibleChanged += (s, e) => off |= Thread.CurrentThread != own;
+                    Ui.Find<Control>(up, n).EnabledChanged += (s, e) => off |= Thread.CurrentThread != own;
+                }
                 Ui.Click(Ui.Find<Control>(up, "radButton1"));
 
                 Control label = Ui.Find<Control>(up, "radLabel1");
                 Assert.True(Ui.Pump(() => label.Text == "Update finished"));
+                Assert.False(off);
                 Assert.Equal("Gönder", Ceviri("send"));
                 Assert.Equal("Bağlantı hatası", Ceviri("connectionerror"));
             }
