@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using valdevo;
@@ -22,8 +23,22 @@ namespace tests
             Assert.Equal("Sign up", ((ContextMenuStrip)Ui.Field(tray, "context2")).Items[1].Text);
 
             new dbyeveriyaz("UPDATE ayarlar SET uyead='kept' WHERE ayarID=1").Dispose();
-            Ui.Start(false);
-            Assert.NotNull(Ui.Form<obsario_giris>());
+            // Started from another folder (a shortcut's): its files are not the program's.
+            string cwd = Environment.CurrentDirectory, other = Path.Combine(Path.GetTempPath(), "cwd" + DateTime.Now.Ticks);
+            Directory.CreateDirectory(other);
+            File.WriteAllText(Path.Combine(other, "obsario_user.db3"), "other");
+            try
+            {
+                Environment.CurrentDirectory = other;
+                Ui.Start(false);
+                Assert.NotNull(Ui.Form<obsario_giris>());
+            }
+            finally
+            {
+                Environment.CurrentDirectory = cwd;
+            }
+            Assert.Equal("other", File.ReadAllText(Path.Combine(other, "obsario_user.db3")));
+            Directory.Delete(other, true);
             using (dbdendtyeat db = new dbdendtyeat("SELECT uyead FROM ayarlar WHERE ayarID=1", true))
             {
                 Assert.Equal("kept", db.Dt.Rows[0][0].ToString());
