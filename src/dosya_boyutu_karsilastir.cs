@@ -10,11 +10,15 @@ namespace valdevo
 	{
 		public dosya_boyutu_karsilastir()
 		{
-			WebClient wc = new WebClient();
-			Stream objWebStream = wc.OpenRead("http://www.dbfiles.example/obsario.db3");
-			long wwwfileSize = Convert.ToInt64(wc.ResponseHeaders["Content-Length"]);
-			FileStream objWriteStream = System.IO.File.Open(System.Windows.Forms.Application.StartupPath + "\\obsario.db3", System.IO.FileMode.Open);
-			objWriteStream.Seek(0, System.IO.SeekOrigin.End);    
+			using (WebClient wc = new WebClient())
+			using (Stream objWebStream = wc.OpenRead("http://www.dbfiles.example/obsario.db3"))
+			{
+				long wwwfileSize = Convert.ToInt64(wc.ResponseHeaders["Content-Length"]);
+				using (FileStream objWriteStream = System.IO.File.Open(System.Windows.Forms.Application.StartupPath + "\\obsario.db3", System.IO.FileMode.Open))
+				{
+					objWriteStream.Seek(0, System.IO.SeekOrigin.End);
+				}
+			}
 		}
 	}
 }

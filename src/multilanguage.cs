@@ -22,7 +22,6 @@ namespace valdevo
             {
                 foreach (RadControl a in v.Controls)
                 {
-                    MessageBox.Show(a + "");
                     if (a is RadLabel && i[0]==1)
                     {
                         RadLabel l = (RadLabel)a;

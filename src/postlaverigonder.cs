@@ -52,6 +52,8 @@ namespace valdevo
 
                 StreamReader responseReader = new StreamReader(responseStream, Encoding.UTF8);
                 tmpxml = responseReader.ReadToEnd();
+                responseReader.Close();
+                webResponse.Close();
 
                 StringReader xmlSR = new StringReader(tmpxml);
                 XmlReaderSettings xmlSettings = new XmlReaderSettings();
