@@ -116,7 +116,7 @@ namespace valdevo
                     if (!cs.Hata)
                     {
                         int i = 0;
-                        // No settings row throws here and the empty catch swallows it, so no
+                        // No settings row throws here; the catch shows "openfail" and no
                         // sign-in window opens. i is 1 only when both columns read "1"; basarili=1
                         // with acilis=0 gives 0.
                         if (cs.Dt.Rows[0]["basarili"].ToString().Equals("1") && cs.Dt.Rows[0]["acilis"].ToString().Equals("1"))
@@ -131,7 +131,7 @@ namespace valdevo
             }
             catch
             {
-                
+                MessageBox.Show(globalvariable.ceviri("openfail"));
             }
         }
         public void notify1()
@@ -246,11 +246,13 @@ namespace valdevo
         {
             ayarlar a = new ayarlar();
             a.ShowDialog();
+            a.Dispose();
         }
         private void status_Click(object sender, EventArgs e)
         {
             status s = new status();
             s.ShowDialog();
+            s.Dispose();
         }
         private void signout_Click(object sender, EventArgs e)
         {

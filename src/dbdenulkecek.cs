@@ -69,6 +69,7 @@ namespace valdevo
 					dil="EN";
 				}
 				using(dbbagla db=new dbbagla(true))
+				using(db.Cnn)
 				{
 					using (SQLiteCommand cmd = new SQLiteCommand("UPDATE ayarlar SET ulke=@ulke , dil=@dil , para=@para WHERE ayarID=1", db.Cnn))
 					{

@@ -552,7 +552,7 @@ namespace valdevo
            string s = ss;
 
 
-           System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[^(((\d{1,3})(,\d{3})*)|(\d+))(.\d+)?$]");
+           System.Text.RegularExpressions.Regex rgx = new System.Text.RegularExpressions.Regex(@"[^\d,.]");
             
             s = rgx.Replace(s, string.Empty);
 

@@ -17,6 +17,7 @@ namespace valdevo
             catch { }
             finally
             {
+                if (lonakbaslar != null) lonakbaslar.Close();
                 this.Dispose();
             }
         }
