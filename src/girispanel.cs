@@ -60,8 +60,8 @@ namespace valdevo
 
                     adres3 = adres3 + "?uyetip=" + user.Uyetip;
                     adres3 = adres3 + "&uyeid=" + user.Uyeid;
-                    adres3 = adres3 + "&uyeuser=" + user.Uyeuser;
-                    adres3 = adres3 + "&uyefirma=" + user.Uyefirma;
+                    adres3 = adres3 + "&uyeuser=" + System.Web.HttpUtility.UrlEncode(user.Uyeuser);
+                    adres3 = adres3 + "&uyefirma=" + System.Web.HttpUtility.UrlEncode(user.Uyefirma);
                     adres3 = adres3 + "&ucrettip=" + user.Ucrettip;
                     adres3 = adres3 + "&hediye=" +  user.Hediye;
                     adres3 = adres3 + "&lang=" + globalvariable.Kullandigi_dil;
@@ -70,7 +70,7 @@ namespace valdevo
                     WebBrowser wb1 = new WebBrowser();
                     wb1.Name = "reklam1";
                     wb1.Size = new Size(Rp.Size.Width - 2, 170);
-                    wb1.Navigate(adres3);
+                    wb1.Navigate("http://www.obsario.com/ads/connectad1.asp" + adres3);
                     wb1.Location = new Point(1, 130);
                     wb1.ScrollBarsEnabled = false;
                     Rp.Controls.Add(wb1);
@@ -131,6 +131,7 @@ namespace valdevo
 
         void openform()
         {
+            RadToggleButton rbtn = this.rbtn;
             try
             {
                 if (rbtn.Tag.Equals("yuk1"))
@@ -191,7 +192,7 @@ namespace valdevo
             catch 
             {
             }
-            t.Abort();
+            Thread.CurrentThread.Abort();
         }
 
         void btn_Click(object sender, EventArgs e)
@@ -201,6 +202,7 @@ namespace valdevo
                 this.toggletemizle();
                 rbtn = (RadToggleButton)sender;
                 t =  new Thread(new ThreadStart(openform));
+                t.SetApartmentState(ApartmentState.STA);
                 t.Start();
             }
             catch

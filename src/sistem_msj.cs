@@ -18,7 +18,7 @@ namespace valdevo
 		{
 			try
 			{
-				string sorgu="?uyetip="+user.Uyetip+"&uyeid="+user.Uyeid+"&uyeuser="+user.Uyeuser+"&uyefirma="+user.Uyefirma+"&ucrettip="+user.Ucrettip+"&hediye="+user.Hediye+"&lang="+globalvariable.Kullandigi_dil;
+				string sorgu="?uyetip="+user.Uyetip+"&uyeid="+user.Uyeid+"&uyeuser="+System.Web.HttpUtility.UrlEncode(user.Uyeuser)+"&uyefirma="+System.Web.HttpUtility.UrlEncode(user.Uyefirma)+"&ucrettip="+user.Ucrettip+"&hediye="+user.Hediye+"&lang="+globalvariable.Kullandigi_dil;
 				using(xmloku plg=new xmloku("http://www.obsario.example/xmlserv/buttonalt.asp"+sorgu,false))
 				{
 					if(!plg.Hata && plg.Ds.Tables[0].Rows[0]["aktif"].ToString().Equals("1"))
@@ -81,6 +81,7 @@ namespace valdevo
 				if(i==2)
 				{
 					System.Threading.Thread thr6 = new System.Threading.Thread(disardanform);
+					thr6.SetApartmentState(System.Threading.ApartmentState.STA);
 					thr6.Start();
 				}
 			}
@@ -122,7 +123,7 @@ namespace valdevo
 		{
 			try
 			{
-				string sorgu="?uyetip="+user.Uyetip+"&uyeid="+user.Uyeid+"&uyeuser="+user.Uyeuser+"&uyefirma="+user.Uyefirma+"&ucrettip="+user.Ucrettip+"&hediye="+user.Hediye+"&lang="+globalvariable.Kullandigi_dil;
+				string sorgu="?uyetip="+user.Uyetip+"&uyeid="+user.Uyeid+"&uyeuser="+System.Web.HttpUtility.UrlEncode(user.Uyeuser)+"&uyefirma="+System.Web.HttpUtility.UrlEncode(user.Uyefirma)+"&ucrettip="+user.Ucrettip+"&hediye="+user.Hediye+"&lang="+globalvariable.Kullandigi_dil;
 				using(xmloku plg=new xmloku("http://www.obsario.example/xmlserv/buttonust.asp"+sorgu,false))
 				{
 					if(!plg.Hata && plg.Ds.Tables[0].Rows[0]["aktif"].ToString().Equals("1"))
@@ -167,6 +168,7 @@ namespace valdevo
 				if(i==2)
 				{
 					System.Threading.Thread thr6 = new System.Threading.Thread(disardanform2);
+					thr6.SetApartmentState(System.Threading.ApartmentState.STA);
 					thr6.Start();
 				}
 			}

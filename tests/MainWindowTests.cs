@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using valdevo;
 using Xunit;
@@ -48,6 +49,23 @@ namespace tests
             converter conv = Ui.Form<converter>();
             Assert.NotNull(conv);
             conv.Invoke((MethodInvoker)conv.Close);
+        }
+
+        [Fact]
+        public void DialogsFromTilesSubButtonsAndBannersRunOnStaThreads()
+        {
+            OBSARIO2 main = Ui.SignIn("demo@anadolu.example", "demo1234");
+            Ui.Click(Ui.Find<Control>(main, "radLabel2"));
+            foreach (Func<Form> open in new Func<Form>[] {
+                () => Ui.Tile<converter>(main, "radToggleButton12"), () => Ui.Tile<gelensonyukler>(main, "radToggleButton2", "radButton3"),
+                () => Ui.Tile<NAVLUN>(main, "sistemust"), () => Ui.Tile<converter>(main, "sistemmsg") })
+            {
+                Form f = open();
+                ApartmentState state = ApartmentState.Unknown;
+                Ui.On(f, () => { state = Thread.CurrentThread.GetApartmentState(); f.Close(); });
+                Assert.True(ApartmentState.STA == state, f.Name + " runs on " + state);
+                Assert.True(Ui.Pump(() => !f.Visible));
+            }
         }
 
         [Fact]
