@@ -152,6 +152,9 @@ namespace valdevo
             // instead of converted.
             if (suanki_tag) 
             { 
+                // Text that is no number converts as 1, as a dimension does in cubic mode.
+                double miktar;
+                if (!double.TryParse(radTextBox1.Text, out miktar)) radTextBox1.Text = "1";
                 // Matching unit captions skip the arithmetic and copy the input text unchanged.
                 if (!radDropDownList1.SelectedText.Equals(radDropDownList2.SelectedText)) 
                 { 

@@ -22,14 +22,17 @@ namespace valdevo
             try
             {
                 dt = Dt;
-                f1 = float.Parse(bul(k1));           
-                f2 = float.Parse(bul(k2));
-                m = float.Parse(ks);
+                // bul and the caller give the numbers with a comma decimal separator, whatever the culture.
+                System.Globalization.CultureInfo kultur = new System.Globalization.CultureInfo("tr-TR");
+                f1 = float.Parse(bul(k1), kultur);           
+                f2 = float.Parse(bul(k2), kultur);
+                m = float.Parse(ks, kultur);
                 s = f1 / f2 * m;
                 sonuc = ks + " " + k1 +" = " + s.ToString() + " " + k2;
             }
             catch
             {
+                sonuc = globalvariable.ceviri("invalid");
             }
         }
 

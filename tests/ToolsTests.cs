@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using valdevo;
@@ -24,30 +26,35 @@ namespace tests
             l.SelectedItem = l.Items.First(i => i.Text == text);
         }
 
-        [Fact]
-        public void CurrencyRatesShowOnTheUsersCurrencyAndConvert()
+        [Theory]
+        [InlineData("tr-TR", "10", 427.138)]
+        [InlineData("en-US", "2.5", 106.785)]
+        public void CurrencyRatesShowOnTheUsersCurrencyAndConvert(string culture, string amount, double tl)
         {
             Ui.Start(false);
             string para = globalvariable.Kullandigi_para;
             globalvariable.Kullandigi_para = "USD";
+            CultureInfo was = Thread.CurrentThread.CurrentCulture;
             try
             {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
                 doviz dv = Open(new doviz());
                 RadGridView grid = Ui.Find<RadGridView>(dv, "radGridView1");
                 Assert.Equal(12, grid.RowCount);
                 Assert.Equal("1", grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["kod"].Value.Equals("USD")).Cells["satis"].Value);
                 ((RadDropDownList)Ui.Find<Control>(dv, "radDropDownList1")).SelectedValue = "USD";
                 ((RadDropDownList)Ui.Find<Control>(dv, "radDropDownList2")).SelectedValue = "TL";
-                Ui.Find<Control>(dv, "radTextBox1").Text = "10";
+                Ui.Find<Control>(dv, "radTextBox1").Text = amount;
                 Ui.Click(Ui.Find<Control>(dv, "radButton1"));
                 string sonuc = Ui.Find<Control>(dv, "radLabel2").Text;
-                Assert.StartsWith("10 USD = ", sonuc);
+                Assert.StartsWith(amount.Replace('.', ',') + " USD = ", sonuc);
                 Assert.EndsWith(" TL", sonuc);
-                Assert.Equal(427.138, double.Parse(sonuc.Split(' ')[3]), 2);
+                Assert.Equal(tl, double.Parse(sonuc.Split(' ')[3]), 2);
                 dv.Close();
             }
             finally
             {
+                Thread.CurrentThread.CurrentCulture = was;
                 globalvariable.Kullandigi_para = para;
             }
         }
@@ -62,7 +69,8 @@ namespace tests
                 foreach (string[] d in new[] {
                     new[] { "radToggleButton3", "3,5", "mile[mi]", "kilometre[km]", "5,632704" },
                     new[] { "radToggleButton2", "1", "cubic metre[m3]", "litre[l]", "1000" },
-                    new[] { "radToggleButton1", "2", "ton[t]", "kilogram[kg]", "2000" } })
+                    new[] { "radToggleButton1", "2", "ton[t]", "kilogram[kg]", "2000" },
+                    new[] { "radToggleButton1", "two", "ton[t]", "kilogram[kg]", "1000" } })
                 {
                     Ui.Click(Ui.Find<Control>(co, d[0]));
                     kutu1.Text = d[1];
