@@ -22,7 +22,11 @@ namespace valdevo
         Font ff2 = new Font("Segoe UI", 9, FontStyle.Italic);
         public contlistdoldur(RadScrollablePanel rp)
         {
+            // The labels of the last fill are disposed, not only taken off the panel.
+            Control[] eski = new Control[rp.PanelContainer.Controls.Count];
+            rp.PanelContainer.Controls.CopyTo(eski, 0);
             rp.Controls.Clear();
+            foreach (Control c in eski) c.Dispose();
             rsp = rp;            
             menustrip();
             try

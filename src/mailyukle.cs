@@ -83,16 +83,22 @@ namespace valdevo
 	            {
 		            for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        using(SQLiteCommand Cmd=new SQLiteCommand("INSERT INTO mesajlar (mesajid,tarih,gonderenid,gonderenad,konu,icerik) VALUES (@id,@tarih,@gid,@gad,@konu,@icerik)",db.Cnn))
+                        // A row that fails (one already saved) leaves the others, the last id and the list to go on.
+                        try
                         {
-                            Cmd.Parameters.AddWithValue("@id", dt.Rows[i][0]);
-                            Cmd.Parameters.AddWithValue("@tarih", dt.Rows[i][1]);
-                            Cmd.Parameters.AddWithValue("@gid", dt.Rows[i][2]);
-                            Cmd.Parameters.AddWithValue("@gad", dt.Rows[i][3]);
-                            Cmd.Parameters.AddWithValue("@konu", dt.Rows[i][4]);
-                            Cmd.Parameters.AddWithValue("@icerik", dt.Rows[i][5]);
-                            Cmd.ExecuteNonQuery();
+                            using(SQLiteCommand Cmd=new SQLiteCommand("INSERT INTO mesajlar (mesajid,tarih,gonderenid,gonderenad,konu,icerik) VALUES (@id,@tarih,@gid,@gad,@konu,@icerik)",db.Cnn))
+                            {
+                                Cmd.Parameters.AddWithValue("@id", dt.Rows[i][0]);
+                                Cmd.Parameters.AddWithValue("@tarih", dt.Rows[i][1]);
+                                Cmd.Parameters.AddWithValue("@gid", dt.Rows[i][2]);
+                                Cmd.Parameters.AddWithValue("@gad", dt.Rows[i][3]);
+                                Cmd.Parameters.AddWithValue("@konu", dt.Rows[i][4]);
+                                Cmd.Parameters.AddWithValue("@icerik", dt.Rows[i][5]);
+                                Cmd.ExecuteNonQuery();
+                            }
                         }
+                        catch (Exception)
+                        {}
                     }
                     db.Cnn.Close ();
                 }

@@ -255,7 +255,7 @@ namespace valdevo
             }
             catch
             {
-
+                MessageBox.Show(globalvariable.ceviri("sqlconnection"));
             }
             finally
             {

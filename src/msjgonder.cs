@@ -33,6 +33,8 @@ namespace valdevo
             Stream stream = cevap.GetResponseStream();
             StreamReader sr = new StreamReader(stream, Encoding.UTF8);
             deger = sr.ReadToEnd();
+            sr.Close();
+            cevap.Close();
             MessageBox.Show(deger);
             StringReader theReader = new StringReader(deger);
             // The reply must be XML. Anything else makes ReadXml throw after the message box, and
