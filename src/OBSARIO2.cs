@@ -29,7 +29,7 @@ namespace valdevo
         {
             // Turns off the exception Windows Forms raises when a control is touched from a thread
             // other than the one that created it. The dialogs opened from asd and asd2 are created
-            // on background STA threads of their own.
+            // on thread-pool threads.
             CheckForIllegalCrossThreadCalls = false;
             Icon = Resource1.obsario;
            
@@ -403,7 +403,7 @@ namespace valdevo
             olay(false);
         }
         /// <summary>
-        /// Runs on a background STA thread with a button Tag as data. Each dialog runs its own modal
+        /// Runs on a thread-pool thread with a button Tag as data. Each dialog runs its own modal
         /// loop there, so the main window stays responsive. Tags without a branch do nothing.
         /// </summary>
         void asd(object data)
@@ -471,7 +471,7 @@ namespace valdevo
         }
 
         /// <summary>
-        /// Runs on a background STA thread with a sub-button Tag. Its keys match the tag arrays set in
+        /// Runs on a thread-pool thread with a sub-button Tag. Its keys match the tag arrays set in
         /// radToggleButton5_Click.
         /// </summary>
         void asd2(object data)
@@ -564,10 +564,8 @@ namespace valdevo
             olay(false);
             butonduzenle();
             RadToggleButton rd = (RadToggleButton)sender;
-            Thread ds = new Thread(new ParameterizedThreadStart(asd));
-            ds.IsBackground = true;
-            ds.SetApartmentState(ApartmentState.STA);
-            ds.Start(rd.Tag.ToString());
+            WaitCallback ds = new WaitCallback(asd);
+            ThreadPool.QueueUserWorkItem(ds, rd.Tag.ToString());
         }
 
         /// <summary>
@@ -769,10 +767,8 @@ namespace valdevo
         private void radButton2_Click_1(object sender, EventArgs e)
         {
             RadButton rb = (RadButton)sender;
-            Thread ds = new Thread(new ParameterizedThreadStart(asd2));
-            ds.IsBackground = true;
-            ds.SetApartmentState(ApartmentState.STA);
-            ds.Start(rb.Tag.ToString());
+            WaitCallback ds = new WaitCallback(asd2);
+            ThreadPool.QueueUserWorkItem(ds, rb.Tag.ToString());
             
         }
 

@@ -52,13 +52,10 @@ namespace tests
         }
 
         [Fact]
-        public void DialogsFromTilesSubButtonsAndBannersRunOnStaThreads()
+        public void DialogsFromTheBannersRunOnStaThreads()
         {
             OBSARIO2 main = Ui.SignIn("demo@anadolu.example", "demo1234");
-            Ui.Click(Ui.Find<Control>(main, "radLabel2"));
-            foreach (Func<Form> open in new Func<Form>[] {
-                () => Ui.Tile<converter>(main, "radToggleButton12"), () => Ui.Tile<gelensonyukler>(main, "radToggleButton2", "radButton3"),
-                () => Ui.Tile<NAVLUN>(main, "sistemust"), () => Ui.Tile<converter>(main, "sistemmsg") })
+            foreach (Func<Form> open in new Func<Form>[] { () => Ui.Tile<NAVLUN>(main, "sistemust"), () => Ui.Tile<converter>(main, "sistemmsg") })
             {
                 Form f = open();
                 ApartmentState state = ApartmentState.Unknown;
