@@ -172,11 +172,13 @@ namespace valdevo
             else 
             { 
                 sonuc = new double[3]; 
+                // rakam reads whole numbers only; a dimension with decimals (2,5) counts as it is.
+                double miktar;
                 using (rakam a = new rakam(radTextBox1.Text)) 
                 { 
-                    // When rakam reports Hata, this dimension counts as 1 and its box is reset to
+                    // When the text is no number, this dimension counts as 1 and its box is reset to
                     // "1" so the shown inputs match the result.
-                    if (a.Hata == false) 
+                    if (a.Hata == false || double.TryParse(radTextBox1.Text, out miktar)) 
                     { 
                         sonuc[0] = Convert.ToDouble(radTextBox1.Text) * Convert.ToDouble(radDropDownList1.SelectedValue.ToString()); 
                     } 
@@ -189,7 +191,7 @@ namespace valdevo
  
                 using (rakam b = new rakam(radTextBox2.Text)) 
                 { 
-                    if (b.Hata == false) 
+                    if (b.Hata == false || double.TryParse(radTextBox2.Text, out miktar)) 
                     { 
                         sonuc[1] = Convert.ToDouble(radTextBox2.Text) * Convert.ToDouble(radDropDownList2.SelectedValue.ToString()); 
                     } 
@@ -202,7 +204,7 @@ namespace valdevo
  
                 using (rakam c = new rakam(radTextBox3.Text)) 
                 { 
-                    if (c.Hata == false) 
+                    if (c.Hata == false || double.TryParse(radTextBox3.Text, out miktar)) 
                     { 
                         sonuc[2] = Convert.ToDouble(radTextBox3.Text) * Convert.ToDouble(radDropDownList3.SelectedValue.ToString()); 
                     } 

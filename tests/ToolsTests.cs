@@ -88,6 +88,9 @@ namespace tests
                 Pick(Ui.Find<Control>(co, "radDropDownList2"), "centimetre[cm]");
                 Ui.Click(Ui.Find<Control>(co, "radButton1"));
                 Assert.Equal("24 m3", Ui.Find<Control>(co, "radLabel1").Text);
+                kutu1.Text = "2,5";
+                Ui.Click(Ui.Find<Control>(co, "radButton1"));
+                Assert.Equal("30 m3", Ui.Find<Control>(co, "radLabel1").Text);
                 co.Close();
             });
         }
