@@ -613,12 +613,11 @@ namespace valdevo
             string urll = "";
 
             // Builds the query string sent to both ad panels, for example
-            // "?uyetip=1&uyeid=...&lang=...". The values are appended as they are, without
-            // encoding.
+            // "?uyetip=1&uyeid=...&lang=...". The user and company names are URL-encoded.
             urll += "?uyetip=" + user.Uyetip;
             urll += "&uyeid=" + user.Uyeid;
-            urll += "&uyeuser=" + user.Uyeuser;
-            urll += "&uyefirma=" + user.Uyefirma;
+            urll += "&uyeuser=" + HttpUtility.UrlEncode(user.Uyeuser);
+            urll += "&uyefirma=" + HttpUtility.UrlEncode(user.Uyefirma);
             urll += "&ucrettip=" + user.Ucrettip;
             urll += "&hediye=" + user.Hediye;
             urll += "&lang=" + globalvariable.Kullandigi_dil;

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using valdevo;
 using Xunit;
@@ -48,6 +49,20 @@ namespace tests
             converter conv = Ui.Form<converter>();
             Assert.NotNull(conv);
             conv.Invoke((MethodInvoker)conv.Close);
+        }
+
+        [Fact]
+        public void DialogsFromTheBannersRunOnStaThreads()
+        {
+            OBSARIO2 main = Ui.SignIn("demo@anadolu.example", "demo1234");
+            foreach (Func<Form> open in new Func<Form>[] { () => Ui.Tile<NAVLUN>(main, "sistemust"), () => Ui.Tile<converter>(main, "sistemmsg") })
+            {
+                Form f = open();
+                ApartmentState state = ApartmentState.Unknown;
+                Ui.On(f, () => { state = Thread.CurrentThread.GetApartmentState(); f.Close(); });
+                Assert.True(ApartmentState.STA == state, f.Name + " runs on " + state);
+                Assert.True(Ui.Pump(() => !f.Visible));
+            }
         }
 
         [Fact]
