@@ -213,7 +213,7 @@ namespace valdevo
         {
             try
             {
-                using (GridCommandCellElement cmd = (GridCommandCellElement)sender)
+                GridCommandCellElement cmd = (GridCommandCellElement)sender;
                 {
                     if (cmd.ColumnInfo.Name.Equals("link"))
                     {

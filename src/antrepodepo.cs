@@ -202,7 +202,7 @@ namespace valdevo
         {
            try
             {
-                using (GridCommandCellElement commandCellElement = (GridCommandCellElement)sender)
+                GridCommandCellElement commandCellElement = (GridCommandCellElement)sender;
                 {
                     int index = commandCellElement.RowIndex; 
                     using (rakam rakam = new rakam(radGridView1.Rows[index].Cells["ID"].Value.ToString()))

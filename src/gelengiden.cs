@@ -254,7 +254,7 @@ namespace valdevo
 
             try
             {
-                using (GridCellElement c = (GridCellElement)sender)
+                GridCellElement c = (GridCellElement)sender;
                 {
                     if (suanki_tree == 0 || suanki_tree == 2)
                     {
@@ -860,7 +860,7 @@ namespace valdevo
         {
             try
             {
-                using (GridCellElement c = (GridCellElement)sender)
+                GridCellElement c = (GridCellElement)sender;
                 {
                     if (suanki_tree == 0)
                     {

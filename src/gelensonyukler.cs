@@ -314,7 +314,7 @@ namespace valdevo
             try
             {
                 
-                using (Telerik.WinControls.UI.GridCommandCellElement gce = ((Telerik.WinControls.UI.GridCommandCellElement)sender))
+                Telerik.WinControls.UI.GridCommandCellElement gce = ((Telerik.WinControls.UI.GridCommandCellElement)sender);
                 {
                     // The hidden ID cell of the clicked row is passed in, and the dialog opens
                     // only when Hata is false.

@@ -161,7 +161,7 @@ namespace valdevo
 		{
             try
             {
-                using (Telerik.WinControls.UI.GridCommandCellElement gcc = (Telerik.WinControls.UI.GridCommandCellElement)sender)
+                Telerik.WinControls.UI.GridCommandCellElement gcc = (Telerik.WinControls.UI.GridCommandCellElement)sender;
                 {
                     using (rakam rk = new rakam(this.radGridView1.Rows[gcc.RowIndex].Cells["ID"].Value.ToString()))
                     {

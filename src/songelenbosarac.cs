@@ -182,7 +182,7 @@ namespace valdevo
 
                 // The sender is the clicked command cell. Its row index selects the hidden ID
                 // value for the details dialog.
-                using (GridCommandCellElement cell = (GridCommandCellElement)sender)
+                GridCommandCellElement cell = (GridCommandCellElement)sender;
                 {
                     using (rakam r = new rakam((radGridView1.Rows[cell.RowIndex].Cells["ID"].Value).ToString()))
                     {
