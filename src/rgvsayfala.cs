@@ -378,7 +378,11 @@ namespace valdevo
                 rt.Text = ssayfa.ToString();
 
             }
+            // islem rebuilt the bar, so the focus goes to its new page box, with the caret after
+            // the typed digits.
+            rt = (RadTextBox)rp.Controls["page"];
             rt.Focus();
+            rt.SelectionStart = rt.Text.Length;
 
 
         }

@@ -22,11 +22,11 @@ namespace tests
         }
 
         /// <summary>Posts a load from Turkey as the signed-in member and returns its id.</summary>
-        static string PostLoad(string to, string way)
+        static string PostLoad(string to, string way, string from = "TR")
         {
             string tarih = DateTime.Now.ToString("dd-MM-yyyy");
             string data = "firmaid=" + globalvariable.Uyeid + "&yyuktarih=" + tarih + "&key=" + globalvariable.md5ecevir(globalvariable.Sifre + "KEY_SALT_PLACEHOLDER" + tarih)
-                + "&ybululke=TR&ybulsehir=Bursa&ygitulke=" + to + "&ygitsehir=Hamburg&ftype=" + way + "&yuklemebicim=1&maltonaj=7&massunit=2";
+                + "&ybululke=" + from + "&ybulsehir=Bursa&ygitulke=" + to + "&ygitsehir=Hamburg&ftype=" + way + "&yuklemebicim=1&maltonaj=7&massunit=2";
             using (postlaverigonder p = new postlaverigonder(data, Portal + "sndfrt.asp", false))
                 Assert.Equal("1", p.Ds.Tables[0].Rows[0]["result"].ToString());
             return Newest("yuk");
@@ -76,6 +76,32 @@ namespace tests
             Assert.True(g.RowCount > 0);
             Ui.Find<RadDropDownList>(f, "radDropDownList1").SelectedValue = "JP";
             Assert.True(Ui.Pump(() => g.RowCount == 0));
+        }
+
+        [Fact]
+        public void APageNumberTypedInThePageBoxShowsThatPage()
+        {
+            OBSARIO2 main = Ui.SignIn("demo@anadolu.example", "demo1234");
+            for (int i = 0; i < 91; i++) PostLoad("DE", "1", "CA");
+            gelensonyukler f = Ui.Tile<gelensonyukler>(main, "radToggleButton2", "radButton3");
+            RadGridView g = Ui.Find<RadGridView>(f, "radGridView1");
+            Ui.On(f, () => Ui.Find<RadDropDownList>(f, "radDropDownList1").SelectedValue = "CA");
+            Assert.True(Ui.Pump(() => Ui.Find<Control>(f, "radPanel1").Controls.Find("pageson", false).Any(c => c.Text == "of 10")));
+            Ui.On(f, () => { TextBox box = Ui.Find<TextBox>(f, "page"); box.Focus(); box.SelectAll(); });
+            Type(f, "10");
+            Ui.On(f, () =>
+            {
+                Assert.Equal("10", Ui.Find<Control>(f, "page").Text);
+                Assert.Equal(1, g.RowCount);
+                f.Close();
+            });
+        }
+
+        /// <summary>Types keys as the keyboard does: into the window's focused control, if it is still on the window.</summary>
+        static void Type(Form f, string keys)
+        {
+            foreach (char k in keys)
+                Ui.On(f, () => { TextBox t = f.ActiveControl as TextBox; if (t != null && t.FindForm() == f) t.SelectedText = k.ToString(); });
         }
 
         [Fact]
