@@ -217,13 +217,13 @@ namespace valdevo
                 {
                     if (cmd.ColumnInfo.Name.Equals("link"))
                     {
-                        // The company id goes through a field, so a later click before the worker
-                        // runs replaces it.
+                        // The company id of the clicked row.
                         arkadas = radGridView1.Rows[cmd.RowIndex].Cells["company"].Value.ToString();
 
                         WaitCallback waitCallBack = new WaitCallback(profilegit1);
-                        // The state argument 0 is not read by profilegit1.
-                        ThreadPool.QueueUserWorkItem(waitCallBack, 0);
+                        // The company id goes as the state argument, so a later click does not
+                        // change the profile this one opens.
+                        ThreadPool.QueueUserWorkItem(waitCallBack, arkadas);
                        
                     }
                 }
@@ -232,14 +232,14 @@ namespace valdevo
             { }
         }
         /// <summary>
-        /// "0" means no company has been picked yet, and profilegit1 does nothing in that case.
+        /// "0" means no company has been picked yet, and profilegit1 does nothing for a "0" id.
         /// </summary>
         private string arkadas="0";
         private void profilegit1(object d)
         {
-            if (radGridView1.DataSource != null && arkadas.Equals("0") != true)
+            if (radGridView1.DataSource != null && d.Equals("0") != true)
             {
-                System.Diagnostics.Process.Start("http://www.freightportal.example/profileredirect.asp?id=" + arkadas);
+                System.Diagnostics.Process.Start("http://www.freightportal.example/profileredirect.asp?id=" + d);
             }
         }
         private void NAVLUN_FormClosing(object sender, FormClosingEventArgs e)
