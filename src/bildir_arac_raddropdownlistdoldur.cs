@@ -46,7 +46,7 @@ namespace valdevo
                     }
                 }
             }
-            catch { }
+            catch { MessageBox.Show(globalvariable.ceviri("formnotready")); }
             finally
             {
                 this.Dispose();
@@ -80,7 +80,7 @@ namespace valdevo
                     }
                 }
             }
-            catch { }
+            catch { MessageBox.Show(globalvariable.ceviri("formnotready")); }
         }
         void sec(Telerik.WinControls.UI.RadDropDownList rl, System.Data.DataTable Dt, int i)
         {

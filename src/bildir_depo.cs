@@ -162,6 +162,7 @@ namespace valdevo
 
         void myWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            if (InvokeRequired) { Invoke(new DoWorkEventHandler(myWorker_DoWork), sender, e); return; }
             try
             {
                 tcd = new tasimacesitidoldur(yoltipi);
@@ -184,7 +185,7 @@ namespace valdevo
             }
             catch
             {
-
+                MessageBox.Show(globalvariable.ceviri("formnotready"));
             }
 
         }
@@ -351,7 +352,7 @@ namespace valdevo
             }
             catch
             {
-
+                MessageBox.Show(globalvariable.ceviri("ilannotsent"));
             }
         }
         /// <summary>

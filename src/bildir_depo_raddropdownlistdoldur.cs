@@ -19,6 +19,7 @@ namespace valdevo
 					bool weight=false;
 				for (int i = 0; i < rl.Length; i++)
 				{
+					weight=false;
 					if(rl[i].Tag.ToString().Equals("weight") || rl[i].Tag.ToString().Equals("volume"))
 					{
 						weight=true;
@@ -60,7 +61,7 @@ namespace valdevo
 			}
 			catch
 			{
-				
+				MessageBox.Show(globalvariable.ceviri("formnotready"));
 			}
 			finally
 			{

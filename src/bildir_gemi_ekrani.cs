@@ -806,6 +806,7 @@ namespace valdevo
 			}
 			catch
 			{
+				MessageBox.Show(globalvariable.ceviri("ilannotsent"));
 			}
 		}
 

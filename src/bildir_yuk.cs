@@ -53,6 +53,7 @@ namespace valdevo
 
         private void myWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            if (InvokeRequired) { Invoke(new DoWorkEventHandler(myWorker_DoWork), sender, e); return; }
             try
             {
                 ccc = new cokludil(radPageViewPage1);
@@ -86,7 +87,7 @@ namespace valdevo
                 drop.vasitaozel_doldur(Convert.ToInt32(radDropDownList2.SelectedValue), vasitaozel);
                 kadivemailyaz();
             }
-            catch { }
+            catch { MessageBox.Show(globalvariable.ceviri("formnotready")); }
         }
 
         private void kadivemailyaz()
@@ -354,7 +355,7 @@ namespace valdevo
                     gonder();
                 }
             }
-            catch { }
+            catch { MessageBox.Show(globalvariable.ceviri("ilannotsent")); }
         }
 
         private void gonder()
@@ -538,7 +539,7 @@ namespace valdevo
                     gonder2();
                 }
             }
-            catch { }
+            catch { MessageBox.Show(globalvariable.ceviri("ilannotsent")); }
         }
 
         private string[] onayhizli()

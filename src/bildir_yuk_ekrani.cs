@@ -79,7 +79,7 @@ namespace valdevo
                     }
                 }
             }
-            catch { }
+            catch { MessageBox.Show(globalvariable.ceviri("ilannotsent")); }
         }
 
         private void radButton2_Click(object sender, EventArgs e)

@@ -26,11 +26,12 @@ namespace valdevo
             try
             {
                 this.Dt = Dt;
-                // wv is set once and not reset inside the loop. So every dropdown after the first
-                // weight or volume one is also matched by Tag and gets its "1" item preselected.
+                // wv is set again for each dropdown: only weight and volume lists are matched by
+                // Tag and get their "1" item preselected.
                 bool wv=false;
                 for (int i = 0; i < rl.Length; i++)
                 {
+                    wv = false;
                     // Weight and volume lists get no placeholder item and are matched by Tag
                     // instead of Name.
                     if (rl[i].Tag.ToString().Equals("weight") || rl[i].Tag.ToString().Equals("volume"))
@@ -92,7 +93,7 @@ namespace valdevo
                     }
                 }
             }
-            catch { }
+            catch { MessageBox.Show(globalvariable.ceviri("formnotready")); }
             finally
             {
                 // Dispose only suppresses finalization, so the instance and its stored table stay

@@ -28,6 +28,7 @@ namespace valdevo
                 bool wv=false;
                 for (int i = 0; i < rl.Length; i++)
                 {
+                    wv = false;
                     if (rl[i].Tag.ToString().Equals("weight") || rl[i].Tag.ToString().Equals("volume"))
                     {
                         wv = true;
@@ -59,7 +60,7 @@ namespace valdevo
                     }
                 }
             }
-            catch { }
+            catch { MessageBox.Show(globalvariable.ceviri("formnotready")); }
             finally
             {
                 this.Dispose();

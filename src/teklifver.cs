@@ -63,7 +63,7 @@ namespace valdevo
                 }
             
             }
-            catch { }
+            catch { MessageBox.Show(globalvariable.ceviri("offernotsent")); }
         }
         private void gonder()
         {

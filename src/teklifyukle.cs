@@ -40,7 +40,7 @@ namespace valdevo
                 {
                     using (var cmd = new SQLiteCommand("SELECT sonteklif FROM ayarlar", bagla.Cnn))
                     {
-                            if (cmd.ExecuteScalar().ToString().Equals(""))
+                            if (Convert.ToString(cmd.ExecuteScalar()).Equals(""))
                                 xmldenvericek(1); // xml yada veriyi burdan okuyup sonraki verilerle beraber datatable döndürücek
                             else
                                 xmldenvericek(Convert.ToInt32(cmd.ExecuteScalar()));

@@ -243,6 +243,9 @@ INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('currency', 'Currency'), ('
 INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('message', 'Message');
 -- issue 8
 INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('newlisting', 'New listing');
+-- issue 19
+INSERT INTO ceviriler (cevirikod, kelime_EN) VALUES ('formnotready', 'This form could not be filled in completely'),
+('offernotsent', 'Your offer could not be sent'), ('ilannotsent', 'Your listing could not be sent');
 UPDATE ceviriler SET kelime_TR = kelime_EN WHERE cevirikod = 'pleaseselect' OR cevirikod GLOB 'yuklemebicim_*'
   OR cevirikod GLOB 'malcins_*' OR cevirikod GLOB 'weight_*' OR cevirikod GLOB 'volume_*' OR cevirikod GLOB 'warehouse_*';
 
