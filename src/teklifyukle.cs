@@ -62,7 +62,7 @@ namespace valdevo
                 whttp += "&last=" + last;
                 using (var xmlokucs = new xmloku(whttp, false))
                 {
-                    if (xmlokucs.Ds.Tables.Count > 0 && !xmlokucs.Hata)
+                    if (!xmlokucs.Hata && xmlokucs.Ds.Tables.Count > 0)
                     {
                         yeni_ilan = xmlokucs.Ds.Tables[0];
                         dbyeyaz(xmlokucs.Ds.Tables[0]);

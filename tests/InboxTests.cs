@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -254,5 +255,41 @@ namespace tests
             }
         }
 
+        [Fact]
+        public void IncomingOffersStayListedWhenThePortalCannotBeReached()
+        {
+            Ui.SignIn(Ui.Register("Offline bidder " + DateTime.Now.Ticks, true), "secret123");
+            string detay = "Offline " + DateTime.Now.Ticks;
+            // Opened by the listing detail screens; their opener is modal.
+            teklifver tv = new teklifver { ilanid = 232, tip = 2 };
+            tv.Show();
+            Ui.Find<Control>(tv, "isim").Text = "Jo Bidder";
+            Ui.Find<Control>(tv, "ayrinti").Text = detay;
+            Ui.Find<Control>(tv, "fiyat").Text = "700";
+            ((RadCheckBox)Ui.Find<Control>(tv, "radCheckBox1")).Checked = true;
+            Assert.Equal("Your offer was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(tv, "radButton1"))));
+            // Thames Cargo owns vessel 232: its inbox stores the offer, then finds it there while offline.
+            Ui.SignIn("mary@thames.example", "thames1234");
+            Assert.NotEqual(-1, Row(Offers(), "detay", detay));
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            try
+            {
+                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
+                Assert.NotEqual(-1, Row(Offers(), "detay", detay));
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
+        }
+
+        /// <summary>The incoming offers of a new inbox window (the one before it closed).</summary>
+        static RadGridView Offers()
+        {
+            foreach (gelengiden old in Application.OpenForms.OfType<gelengiden>().ToList()) old.Close();
+            gelengiden ge = Inbox();
+            Ui.Find<RadPageView>(ge, "radPageView1").SelectedPage = (RadPageViewPage)Ui.Field(ge, "teklifpage");
+            return Ui.Find<RadGridView>(ge, "radGridView1");
+        }
     }
 }
