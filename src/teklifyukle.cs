@@ -40,7 +40,7 @@ namespace valdevo
                 {
                     using (var cmd = new SQLiteCommand("SELECT sonteklif FROM ayarlar", bagla.Cnn))
                     {
-                            if (cmd.ExecuteScalar().ToString().Equals(""))
+                            if (Convert.ToString(cmd.ExecuteScalar()).Equals(""))
                                 xmldenvericek(1); // xml yada veriyi burdan okuyup sonraki verilerle beraber datatable döndürücek
                             else
                                 xmldenvericek(Convert.ToInt32(cmd.ExecuteScalar()));
@@ -62,7 +62,7 @@ namespace valdevo
                 whttp += "&last=" + last;
                 using (var xmlokucs = new xmloku(whttp, false))
                 {
-                    if (xmlokucs.Ds.Tables.Count > 0 && !xmlokucs.Hata)
+                    if (!xmlokucs.Hata && xmlokucs.Ds.Tables.Count > 0)
                     {
                         yeni_ilan = xmlokucs.Ds.Tables[0];
                         dbyeyaz(xmlokucs.Ds.Tables[0]);
