@@ -84,14 +84,7 @@ namespace tests
             Ui.SignIn(Ui.Register(from, true), "secret123");
             string fromId = globalvariable.Uyeid;
             string detay = "Offer " + DateTime.Now.Ticks;
-            // Opened by the listing detail screens; their opener is modal.
-            teklifver tv = new teklifver { ilanid = 232, tip = 2 };
-            tv.Show();
-            Ui.Find<Control>(tv, "isim").Text = "Jo Bidder";
-            Ui.Find<Control>(tv, "ayrinti").Text = detay;
-            Ui.Find<Control>(tv, "fiyat").Text = "900";
-            ((RadCheckBox)Ui.Find<Control>(tv, "radCheckBox1")).Checked = true;
-            Assert.Equal("Your offer was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(tv, "radButton1"))));
+            SendOffer(detay, "900");
             gelengiden mine = Inbox();
             Ui.Find<RadPageView>(mine, "radPageView1").SelectedPage = (RadPageViewPage)Ui.Field(mine, "teklifpage");
             RadTreeView offers = Ui.Find<RadTreeView>(mine, "radTreeView3");
@@ -247,6 +240,19 @@ namespace tests
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, row) });
         }
 
+        /// <summary>Offers the price on vessel 232 (Thames Cargo's) as the signed-in member.</summary>
+        static void SendOffer(string detay, string fiyat)
+        {
+            // Opened by the listing detail screens; their opener is modal.
+            teklifver tv = new teklifver { ilanid = 232, tip = 2 };
+            tv.Show();
+            Ui.Find<Control>(tv, "isim").Text = "Jo Bidder";
+            Ui.Find<Control>(tv, "ayrinti").Text = detay;
+            Ui.Find<Control>(tv, "fiyat").Text = fiyat;
+            ((RadCheckBox)Ui.Find<Control>(tv, "radCheckBox1")).Checked = true;
+            Assert.Equal("Your offer was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(tv, "radButton1"))));
+        }
+
         static int Count(string sql)
         {
             using (dbdendtyeat db = new dbdendtyeat(sql, true))
@@ -260,14 +266,7 @@ namespace tests
         {
             Ui.SignIn(Ui.Register("Offline bidder " + DateTime.Now.Ticks, true), "secret123");
             string detay = "Offline " + DateTime.Now.Ticks;
-            // Opened by the listing detail screens; their opener is modal.
-            teklifver tv = new teklifver { ilanid = 232, tip = 2 };
-            tv.Show();
-            Ui.Find<Control>(tv, "isim").Text = "Jo Bidder";
-            Ui.Find<Control>(tv, "ayrinti").Text = detay;
-            Ui.Find<Control>(tv, "fiyat").Text = "700";
-            ((RadCheckBox)Ui.Find<Control>(tv, "radCheckBox1")).Checked = true;
-            Assert.Equal("Your offer was sent", Ui.Answer(() => Ui.Click(Ui.Find<Control>(tv, "radButton1"))));
+            SendOffer(detay, "700");
             // Thames Cargo owns vessel 232: its inbox stores the offer, then finds it there while offline.
             Ui.SignIn("mary@thames.example", "thames1234");
             Assert.NotEqual(-1, Row(Offers(), "detay", detay));
