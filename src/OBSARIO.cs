@@ -15,8 +15,6 @@ namespace valdevo
         /// </summary>
         bool icon = false;
         
-        checkdir chck;
-        upgrade upg;
         public OBSARIO()
         {
             InitializeComponent();
@@ -29,16 +27,9 @@ namespace valdevo
             // This form stays hidden; it only hosts the tray icon and its menus.
             this.Visible = false;
             // Each of these is created and disposed straight away, before versioncheck runs.
-            chck = new checkdir();
-            upg = new upgrade();
-            regedit reg = new regedit();
-            reg.Dispose();
-            reg = null;
-
-            chck.Dispose();
-            chck = null;
-            upg.Dispose();
-            upg = null;
+            new checkdir().Dispose();
+            new upgrade().Dispose();
+            new regedit().Dispose();
 
             // Compares obsario.db3 with the portal's and runs hazir(), straight away when the sizes
             // match or after the download window has replaced the file.
@@ -71,8 +62,8 @@ namespace valdevo
 
                 // Created only to read Hata; when it is set the application exits without a
                 // message.
-                globalvariable cizgi = new globalvariable();
-                if (!cizgi.Hata)
+                globalvariable ceviriler = new globalvariable();
+                if (!ceviriler.Hata)
                 {
 
                     dilyukle();
@@ -123,9 +114,9 @@ namespace valdevo
                         {
                             i = 1;
                         }
-                        obsario_giris lg1 = new obsario_giris();
-                        lg1.i = i;
-                        lg1.Show();
+                        obsario_giris giris = new obsario_giris();
+                        giris.otomatik = i;
+                        giris.Show();
                     }
                 }
             }
@@ -195,8 +186,8 @@ namespace valdevo
         {
             if (!acikmi("obsario_kayit"))
             {
-                obsario_kayit lona = new obsario_kayit();
-                lona.Show();
+                obsario_kayit kayit = new obsario_kayit();
+                kayit.Show();
             }
         }
         /// <summary>
@@ -210,7 +201,7 @@ namespace valdevo
             {
                 foreach (Form item in Application.OpenForms)
                 {
-                    if (item != null && item.Name.ToString().Equals(ss))
+                    if (item != null && item.Name.Equals(ss))
                     {
                         item.Visible = true;
                         item.WindowState = FormWindowState.Normal;
@@ -230,10 +221,10 @@ namespace valdevo
         private void anasayfa_Click(object sender, EventArgs e)
         {
             // Starting the browser on a pool thread keeps the menu click from waiting on it.
-            WaitCallback thw = new WaitCallback(profilegit1);
+            WaitCallback thw = new WaitCallback(anasayfagit);
             ThreadPool.QueueUserWorkItem(thw, 0);
         }
-        void profilegit1(object d)
+        void anasayfagit(object d)
         {
             System.Diagnostics.Process.Start("http://logistics.example/");
         }

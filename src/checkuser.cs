@@ -10,8 +10,8 @@ namespace valdevo
 		private bool hata;
 		public bool Hata { get { return hata; } set { hata=value; } }
 		
-		private bool hata1;
-		public bool Hata1 { get { return hata1; } set { hata1=value; } }
+		private bool baglantihatasi;
+		public bool Baglantihatasi { get { return baglantihatasi; } set { baglantihatasi=value; } }
 		public checkuser()
 		{
 			try
@@ -43,13 +43,13 @@ namespace valdevo
 					}
 					else
 					{
-						hata1=true;
+						baglantihatasi=true;
 					}
 				}
 			}
 			catch
 			{
-				hata1=true;
+				baglantihatasi=true;
 			}
 		}
 		private void dbyisifirla()//kullanıcıyla ilgili bilgilerin hepsini sıfırlıyor

@@ -20,11 +20,11 @@ namespace valdevo
             get { return hata; }
             set { hata = value; }
         }
-        public dbbagla(bool i)
+        public dbbagla(bool kullanicidb)
         {
             try
             {
-                if (i)
+                if (kullanicidb)
                 {
                     cnn = new SQLiteConnection("Data Source=" + Application.StartupPath + "\\obsario_user.db3;Password=YOUR_DB_PASSWORD");
                     cnn.Open();

@@ -14,9 +14,9 @@ namespace valdevo
 		
 		public DataTable Dt { get { return dt; } }
 		
-		public dbdendtyeat(string sqlstr,bool i)
+		public dbdendtyeat(string sqlstr,bool kullanicidb)
 		{
-			using(dbbagla dbb = new dbbagla(i))
+			using(dbbagla dbb = new dbbagla(kullanicidb))
 			{
 				try
 				{

@@ -56,8 +56,8 @@ namespace valdevo
 		{
 			try
 			{
-				string[] zz=CultureInfo.CurrentCulture.Name.Split('-');
-				ulke=zz[zz.Length-1];
+				string[] parcalar=CultureInfo.CurrentCulture.Name.Split('-');
+				ulke=parcalar[parcalar.Length-1];
 				if(ulke.Equals("TR"))
 				{
 					para="TL";

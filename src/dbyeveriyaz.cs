@@ -14,9 +14,9 @@ namespace valdevo
         public dbyeveriyaz(string sqlstr) : this(sqlstr, true)
         {
         }
-        public dbyeveriyaz(string sqlstr, bool i)
+        public dbyeveriyaz(string sqlstr, bool kullanicidb)
         {
-            using (dbbagla dbb = new dbbagla(i))
+            using (dbbagla dbb = new dbbagla(kullanicidb))
             {
                 try
                 {

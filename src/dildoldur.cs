@@ -17,8 +17,7 @@ namespace valdevo
                 rl.Size =new System.Drawing.Size(200, 20);
                 rl.AutoSizeItems = true;
                 rl.DropDownMinSize = new System.Drawing.Size(0, 150);
-                dt = new System.Data.DataTable();
-                 dt =globalvariable.Dt;
+                dt = globalvariable.Dt;
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     if (!dt.Rows[i][0].ToString().Equals(""))

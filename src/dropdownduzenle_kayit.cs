@@ -29,17 +29,16 @@ namespace valdevo
                 rl.Items.Add(item1);
 
 
-                DataTable asd = new DataTable();
-                asd = globalvariable.Dt;
+                DataTable dt = globalvariable.Dt;
 
-                for (int i = 0; i < asd.Rows.Count; i++ )
+                for (int i = 0; i < dt.Rows.Count; i++ )
                 {
                     Telerik.WinControls.UI.RadListDataItem item2 = new Telerik.WinControls.UI.RadListDataItem();
                     // Column 0 is both the resource name for the icon and the item value; a
                     // missing resource leaves the item without an image.
-                    item2.Image = (System.Drawing.Image)Resource1.ResourceManager.GetObject(asd.Rows[i][0].ToString());
-                    item2.Text = asd.Rows[i][1].ToString();
-                    item2.Value = asd.Rows[i][0].ToString();
+                    item2.Image = (System.Drawing.Image)Resource1.ResourceManager.GetObject(dt.Rows[i][0].ToString());
+                    item2.Text = dt.Rows[i][1].ToString();
+                    item2.Value = dt.Rows[i][0].ToString();
                     rl.Items.Add(item2);
                 }
 

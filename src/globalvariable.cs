@@ -236,7 +236,6 @@ namespace valdevo
                 rl.Items.Add(r);
 
             }
-            r = null;
             rl.SelectedValue = Bulundugu_ulke;
 
         }
@@ -299,9 +298,9 @@ namespace valdevo
         {
             if(kullandigi_dil.Trim().Equals("TR"))
             {
-                return "TR".ToLower();
+                return "tr";
             }
-            return "EN".ToLower();
+            return "en";
         }
         public static int rnd()
         {
@@ -338,7 +337,7 @@ namespace valdevo
         }
 
         //tüm formları kapatır
-        public static void CloseAllForms(bool c)
+        public static void CloseAllForms(bool oturumukapat)
         {
             try
             {
@@ -346,14 +345,14 @@ namespace valdevo
 
             foreach (Form frm in Application.OpenForms)
              {
-                  if (c)
+                  if (oturumukapat)
                    {
                       if (frm.Name != "OBSARIO")
                       {
                           if (frm.Name == "OBSARIO2")
                           {
-                              OBSARIO2 la2 = (OBSARIO2)frm;
-                              la2.zz = false;
+                              OBSARIO2 anaform = (OBSARIO2)frm;
+                              anaform.zz = false;
                           }
                           formsToClose.Add(frm);
                       }
@@ -372,12 +371,12 @@ namespace valdevo
                 {
                  frm.Close();
                 }
-             if (c == true)
+             if (oturumukapat == true)
                 {
-                     noty2();
+                     notify2();
 
-                     valdevo.obsario_giris   lnk = new   obsario_giris();
-                     lnk.Show();
+                     valdevo.obsario_giris   giris = new   obsario_giris();
+                     giris.Show();
                 }
             }
             catch
@@ -387,16 +386,16 @@ namespace valdevo
         }
 
 
-        public static void noty2()
+        public static void notify2()
         {
             foreach (Form frm in Application.OpenForms)
             {
                  if (frm != null)
                    {
-                     if (frm.Name.ToString().Equals("OBSARIO"))
+                     if (frm.Name.Equals("OBSARIO"))
                        {
-                        OBSARIO l = (OBSARIO)frm;
-                        l.notify2();
+                        OBSARIO tray = (OBSARIO)frm;
+                        tray.notify2();
                         break;
 
 
@@ -427,7 +426,7 @@ namespace valdevo
                 {
                     if (frm != null)
                     {
-                        if (frm.Name.ToString().Equals(ss))
+                        if (frm.Name.Equals(ss))
                         {
                             bl = true;
                             break;
@@ -445,13 +444,13 @@ namespace valdevo
         }
 
         //sqlite veritabanın bozulmuşmu kurcalanmışmış alanır
-        public static bool dbokunuyormu(bool c)
+        public static bool dbokunuyormu(bool kullanicidb)
         {
             bool b = false;
             try
             {
                 
-                dbdendtyeat db = new dbdendtyeat("SELECT * FROM test WHERE id=1",c);
+                dbdendtyeat db = new dbdendtyeat("SELECT * FROM test WHERE id=1",kullanicidb);
                 if (db.Hata == false)
                 {
                     if (db.Dt.Rows[0]["test"].ToString().Equals("test"))
@@ -505,7 +504,7 @@ namespace valdevo
 
 
 
-        public static void focuslan(bool c)
+        public static void focuslan(bool anaform)
         {
             try
             {
@@ -513,9 +512,9 @@ namespace valdevo
                 {
                     if (frm != null)
                     {
-                        if (c == true)
+                        if (anaform == true)
                         {
-                            if (frm.Name.ToString().Equals("OBSARIO2"))
+                            if (frm.Name.Equals("OBSARIO2"))
                             {
                                 frm.Show();
                                 frm.WindowState = FormWindowState.Normal;
@@ -523,9 +522,9 @@ namespace valdevo
                                 break;
                             }
                         }
-                        else if (c == false)
+                        else if (anaform == false)
                         {
-                            if (frm.Name.ToString().Equals("obsario_giris"))
+                            if (frm.Name.Equals("obsario_giris"))
                             {
                                 frm.Show();
                                 frm.WindowState = FormWindowState.Normal;

@@ -14,7 +14,7 @@ namespace valdevo
         {
             InitializeComponent();
         }
-        public int i = 0;
+        public int otomatik = 0;
         private bool git = false;
         private System.ComponentModel.IContainer components;
         private Telerik.WinControls.UI.RadLabel radLabel4;
@@ -39,10 +39,10 @@ namespace valdevo
         private Telerik.WinControls.UI.RadLabel radLabel5;
         private void obsario_giris_Load(object sender, EventArgs e)
         {
-            noty2();
+            notify2();
             radPanel2.Location = radPanel1.Location;
             sifre_email_al();
-            if (i == 0)
+            if (otomatik == 0)
             {
                 radPanel1.Visible = true;
             }
@@ -56,9 +56,7 @@ namespace valdevo
                 WaitCallback w = new WaitCallback(giris);
                 ThreadPool.QueueUserWorkItem(w, 0);
             }
-            cokludil cl = new cokludil(this);
-            cl.Dispose();
-            cl = null;
+            new cokludil(this);
             
             this.Icon = Resource1.obsario;
             this.Text = globalvariable.ceviri("signin");
@@ -89,7 +87,6 @@ namespace valdevo
                     }
                 }
                 vt.Dispose();
-                vt = null;
             }
             catch { }
         }
@@ -111,7 +108,6 @@ namespace valdevo
                 sql += "WHERE ayarID=1";
                 dbyeveriyaz vt = new dbyeveriyaz(sql);
                 vt.Dispose();
-                vt = null;
             }
             catch { }
         }
@@ -129,7 +125,6 @@ namespace valdevo
                 sql += "WHERE ayarID=1";
                 dbyeveriyaz vt = new dbyeveriyaz(sql);
                 vt.Dispose();
-                vt = null;
             }
             catch { }
         }
@@ -211,36 +206,36 @@ namespace valdevo
             this.timer1.Enabled = false;
             this.timer2.Enabled = false;
         }
-        private bool zz = true;
+        private bool gizle = true;
 
         private void timer1_Tick(object sender, EventArgs e)
         {
             if (git == true)
             {
-                zz = false;
+                gizle = false;
                 this.timer1.Enabled = false;
                 this.timer2.Enabled = false;
-                OBSARIO2 lk = new OBSARIO2();
-                lk.Show();
-                noty();
+                OBSARIO2 anaform = new OBSARIO2();
+                anaform.Show();
+                notify1();
                 this.Dispose();
             }
         }
 
         private void radLabel7_Click(object sender, EventArgs e)
         {
-            obsario_kayit lu = new obsario_kayit();
-            lu.ShowDialog();
+            obsario_kayit kayit = new obsario_kayit();
+            kayit.ShowDialog();
 
         }
 
-        private void noty()
+        private void notify1()
         {
             try
             {
                 foreach (Form a in Application.OpenForms)
                 {
-                    if (a != null && a.Name.ToString().Equals("OBSARIO"))
+                    if (a != null && a.Name.Equals("OBSARIO"))
                     {
                         OBSARIO b = (OBSARIO)a;
                         b.notify1();
@@ -251,13 +246,13 @@ namespace valdevo
             catch { }
         }
 
-        private void noty2()
+        private void notify2()
         {
             try
             {
                 foreach (Form a in Application.OpenForms)
                 {
-                    if (a != null && a.Name.ToString().Equals("OBSARIO"))
+                    if (a != null && a.Name.Equals("OBSARIO"))
                     {
                         OBSARIO b = (OBSARIO)a;
                         b.notify2();
@@ -268,7 +263,7 @@ namespace valdevo
             catch { }
         }
 
-        private int z = 0;
+        private int adim = 0;
         private void timer2_Tick(object sender, EventArgs e)
         {
             off1.Image = Resource1.offline;
@@ -277,7 +272,7 @@ namespace valdevo
             off4.Image = Resource1.offline;
             off5.Image = Resource1.offline;
 
-            switch (z)
+            switch (adim)
             {
                 case 0:
                     off1.Image = Resource1.online;
@@ -295,10 +290,10 @@ namespace valdevo
                     off5.Image = Resource1.online;
                     break;
             }
-            z++;
-            if (z > 4)
+            adim++;
+            if (adim > 4)
             {
-                z = 0;
+                adim = 0;
             }
         }
 
@@ -335,7 +330,7 @@ namespace valdevo
 
         private void obsario_giris_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing == true && this.zz == true)
+            if (e.CloseReason == CloseReason.UserClosing && this.gizle)
             {
                 e.Cancel = true;
                 this.Hide();

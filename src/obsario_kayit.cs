@@ -119,9 +119,9 @@ namespace valdevo
 
         private void ulkeayar()
         {
-            String teri = System.Globalization.CultureInfo.CurrentCulture.Name;
-            string[] dum = teri.Split( '-');
-            globalvariable.Bulundugu_ulke = dum[dum.Length - 1];
+            String kultur = System.Globalization.CultureInfo.CurrentCulture.Name;
+            string[] parcalar = kultur.Split( '-');
+            globalvariable.Bulundugu_ulke = parcalar[parcalar.Length - 1];
 
         }
 
@@ -340,14 +340,13 @@ namespace valdevo
         }
         private void uyarigoster(RadTextBox rtb)
         {
-            Point p = new Point();
-            p = rtb.Location;
+            Point p = rtb.Location;
             Telerik.WinControls.UI.RadLabel uyari = new RadLabel();
             uyari.Name = rtb.Name + "lbl";
             uyari.Text = rtb.NullText ; 
             uyari.BackColor = System.Drawing.Color.Red;
             uyari.ForeColor =System.Drawing.Color.White;
-            uyari.Size = new System.Drawing.Size(648-400, 20);
+            uyari.Size = new System.Drawing.Size(248, 20);
             uyari.Font = radLabel8.Font;
             p.X += rtb.Width+10;
             uyari.Location = p;
@@ -412,7 +411,7 @@ namespace valdevo
                          RadRadioButton  rrb = (RadRadioButton)ctrl;
                          if (rrb.IsChecked)
                          {
-                             veri = veri + "&nhesapturu=" +  rrb.Name.ToString().Substring(rrb.Name.ToString().Length-1,1);
+                             veri = veri + "&nhesapturu=" +  rrb.Name.Substring(rrb.Name.Length-1,1);
                          }
                      }
                     

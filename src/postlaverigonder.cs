@@ -24,7 +24,7 @@ namespace valdevo
         }
 
 
-        public postlaverigonder(string postData, string link, bool c)
+        public postlaverigonder(string postData, string link, bool hatagoster)
         {
             try
             {
@@ -68,7 +68,7 @@ namespace valdevo
             catch
             {
                 hata = true;
-                if (c)
+                if (hatagoster)
                 {
                     MessageBox.Show(globalvariable.ceviri("connectionerror"));
                 }

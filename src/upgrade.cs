@@ -32,7 +32,7 @@ namespace valdevo
                             hata = 1;
                             // The page is opened on a pool thread so the constructor returns
                             // without waiting for it.
-                            WaitCallback tt = new WaitCallback(profilegit);
+                            WaitCallback tt = new WaitCallback(guncellemeyegit);
                         // Queue the task.
                             ThreadPool.QueueUserWorkItem(tt, xml.Ds.Tables[0].Rows[0]["url"].ToString());
 
@@ -51,7 +51,7 @@ namespace valdevo
             {
             }
         }
-        private void profilegit(Object d)
+        private void guncellemeyegit(Object d)
         {
             string ss=(string)d;
             Uri adres;

@@ -47,7 +47,7 @@ namespace valdevo
                 {
                     if (!xmloku.Hata)
                     {
-                        xmloku.Ds.Tables[0].Columns.Add("image", typeof(Image));;
+                        xmloku.Ds.Tables[0].Columns.Add("image", typeof(Image));
 
                         for (int i = 0; i < (xmloku.Ds.Tables[0].Rows.Count); i++)
                         {

@@ -27,7 +27,7 @@ namespace valdevo
                     {
                         using (dbbagla db = new dbbagla(true))
                         {
-                          string CmdString = String.Format("UPDATE ayarlar SET sonyuk=@sonyuk , sonarac=@sonarac , songemi=@songemi , sondepo=@sondepo WHERE ayarID=1");
+                          string CmdString = "UPDATE ayarlar SET sonyuk=@sonyuk , sonarac=@sonarac , songemi=@songemi , sondepo=@sondepo WHERE ayarID=1";
                            using (SQLiteCommand cmd = new SQLiteCommand(CmdString, db.Cnn))
                             {
                              cmd.Parameters.AddWithValue("@sonyuk", xmlo.Ds.Tables[0].Rows[0]["yuk"].ToString());
@@ -82,14 +82,14 @@ namespace valdevo
                     rd.Image = (Image)Resource1.ResourceManager.GetObject(image[i]);
                     if (globalvariable.Kullandigi_dil.Equals("TR"))
                     {
-                        rd.Text = tur[i].ToString();
+                        rd.Text = tur[i];
                     }
                     else
                     {
-                        rd.Text = ing[i].ToString();
+                        rd.Text = ing[i];
                     }
 
-                    rd.Value = deger[i].ToString();
+                    rd.Value = deger[i];
                     rl.Items.Add(rd);
                 }
                 rl.SelectedIndex = 0;
@@ -126,8 +126,7 @@ namespace valdevo
                     {
                         if (!db.Dt.Rows[i]["tarih"].ToString().Trim().Equals("") && db.Dt.Rows[i]["hatirlat"].ToString().Equals("1"))
                         {
-                           DateTime zaman = new DateTime();
-                            zaman = Convert.ToDateTime(db.Dt.Rows[i]["tarih"].ToString());
+                           DateTime zaman = Convert.ToDateTime(db.Dt.Rows[i]["tarih"].ToString());
                             if (DateTime.Now > zaman)
                             {
                                 gosterilecek_dt.Rows.Add(db.Dt.Rows[i]["id"], db.Dt.Rows[i]["konu"].ToString());

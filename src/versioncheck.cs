@@ -41,8 +41,7 @@ namespace valdevo
         {
             try
             {
-                FormCollection fc = Application.OpenForms;
-                foreach (Form frm in fc)
+                foreach (Form frm in Application.OpenForms)
                 {
                     if (frm.Name == "OBSARIO")
                     {
@@ -68,7 +67,7 @@ namespace valdevo
                 Int64 locdb3 = fs.Seek(0, SeekOrigin.End);
                 fs.Dispose();
                 wc.Dispose();
-                if (serdb3.ToString().Equals(locdb3.ToString()))
+                if (serdb3 == locdb3)
                 {
                     a = 1;
                 }

@@ -15,14 +15,14 @@ namespace valdevo
             {
                 string result = dt.Rows[0]["result"].ToString();
                 string senderror = dt.Rows[0]["senderror"].ToString();
-                if (result.Equals("1") && senderror.ToString().Equals("0"))
+                if (result.Equals("1") && senderror.Equals("0"))
                 {
                     hata = false;
                 }
                 else
                 {
                     hata = true;
-                    if (result.Equals("0") && senderror.ToString().Equals("1"))
+                    if (result.Equals("0") && senderror.Equals("1"))
                     {
                         System.Windows.Forms.MessageBox.Show(globalvariable.ceviri("error_1"));
 
@@ -30,24 +30,24 @@ namespace valdevo
                         globalvariable.CloseAllForms(true);
 
                     }
-                    if (result.Equals("0") && senderror.ToString().Equals("2") && globalvariable.eminmisin(globalvariable.ceviri("error_2")))
+                    if (result.Equals("0") && senderror.Equals("2") && globalvariable.eminmisin(globalvariable.ceviri("error_2")))
                     {
-                        System.Threading.WaitCallback todo = new System.Threading.WaitCallback(profilegit);
-                        System.Threading.ThreadPool.QueueUserWorkItem(todo, 0); //profili aç
+                        System.Threading.WaitCallback w = new System.Threading.WaitCallback(profilegit);
+                        System.Threading.ThreadPool.QueueUserWorkItem(w, 0); //profili aç
                     }
-                    if (result.Equals("0") && senderror.ToString().Equals("3"))
+                    if (result.Equals("0") && senderror.Equals("3"))
                     {
                         System.Windows.Forms.MessageBox.Show(globalvariable.ceviri("error_3"));
                     }
-                    if (result.Equals("0") && senderror.ToString().Equals("5"))
+                    if (result.Equals("0") && senderror.Equals("5"))
                     {
                         System.Windows.Forms.MessageBox.Show(globalvariable.ceviri("error_5"));
                     }
-                    if (result.Equals("0") && senderror.ToString().Equals("6"))
+                    if (result.Equals("0") && senderror.Equals("6"))
                     {
                         System.Windows.Forms.MessageBox.Show(globalvariable.ceviri("error_6"));
                     }
-                    if (result.Equals("0") && senderror.ToString().Equals("7"))
+                    if (result.Equals("0") && senderror.Equals("7"))
                     {
                         System.Windows.Forms.MessageBox.Show(globalvariable.ceviri("error_7"));
                     }
@@ -58,7 +58,7 @@ namespace valdevo
                 hata = true;
             }
         }
-        private void profilegit(object asd)
+        private void profilegit(object d)
         {
             try
             {

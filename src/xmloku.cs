@@ -15,7 +15,7 @@ namespace valdevo
         }
         private bool hata;
         private System.Data.DataSet ds;
-        public xmloku(string url,bool c)
+        public xmloku(string url,bool hatagoster)
         {
             try
             {
@@ -32,7 +32,7 @@ namespace valdevo
             {
                 ds = null;
                 hata = true;
-                if (c)
+                if (hatagoster)
                 {
                     System.Windows.Forms.MessageBox.Show(globalvariable.ceviri("connectionerror"));
                 }

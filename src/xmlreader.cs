@@ -94,37 +94,37 @@ namespace valdevo
                         {
                             case "freight":
                                 {
-                                    freight = Convert.ToString(reader.ReadString());
+                                    freight = reader.ReadString();
                                     sayac++;
                                     break;
                                 }
                             case "company":
                                 {
-                                    company = Convert.ToString(reader.ReadString());
+                                    company = reader.ReadString();
                                     sayac++;
                                     break;
                                 }
                             case "fromcountry":
                                 {
-                                    fromcountry = Convert.ToString(reader.ReadString());
+                                    fromcountry = reader.ReadString();
                                     sayac++;
                                     break;
                                 }
                             case "fromcity":
                                 {
-                                    fromcity = Convert.ToString(reader.ReadString());
+                                    fromcity = reader.ReadString();
                                     sayac++;
                                     break;
                                 }
                             case "tocountry":
                                 {
-                                    tocountry = Convert.ToString(reader.ReadString());
+                                    tocountry = reader.ReadString();
                                     sayac++;
                                     break;
                                 }
                             case "tocity":
                                 {
-                                    tocity = Convert.ToString(reader.ReadString());
+                                    tocity = reader.ReadString();
                                     sayac++;
                                     break;
                                 }
