@@ -15,7 +15,7 @@ namespace valdevo
         /// <summary>
         /// While true, a user close hides the form. While false, the form is disposed.
         /// </summary>
-        public bool zz = true;
+        public bool gizle = true;
 
         public OBSARIO2()
         {
@@ -28,7 +28,7 @@ namespace valdevo
         private void OBSARIO2_Load(object sender, EventArgs e)
         {
             // Turns off the exception Windows Forms raises when a control is touched from a thread
-            // other than the one that created it. The dialogs opened from asd and asd2 are created
+            // other than the one that created it. The dialogs opened from formac and altformac are created
             // on thread-pool threads.
             CheckForIllegalCrossThreadCalls = false;
             Icon = Resource1.obsario;
@@ -126,11 +126,11 @@ namespace valdevo
             }
         }
         /// <summary>
-        /// c is an error flag: false means the user check succeeded and shows Online.
+        /// hata is an error flag: false means the user check succeeded and shows Online.
         /// </summary>
-        void servis(bool c)
+        void servis(bool hata)
         {
-            if (c == false)
+            if (hata == false)
             {
                 radLabel7.Text = "Online";
                 radLabel7.ForeColor = Color.Green;
@@ -358,9 +358,7 @@ namespace valdevo
         {
             try
             {
-                dbyeveriyaz guncelle = new dbyeveriyaz("UPDATE ayarlar SET yukal=0,aracal=0,gemial=0,depoal=0 WHERE ayarID=1");
-                guncelle.Dispose();
-                guncelle = null;
+                new dbyeveriyaz("UPDATE ayarlar SET yukal=0,aracal=0,gemial=0,depoal=0 WHERE ayarID=1").Dispose();
             }
             catch
             {
@@ -377,7 +375,7 @@ namespace valdevo
             cmnt.Text = user.Status;
         }
         /// <summary>
-        /// Only a close started by the user is intercepted. While zz is true the form is hidden
+        /// Only a close started by the user is intercepted. While gizle is true the form is hidden
         /// instead of closed, and timer1, timer3 and timer5 keep running, so alerts still appear.
         /// Other close reasons pass through.
         /// </summary>
@@ -385,7 +383,7 @@ namespace valdevo
         {
             if (e.CloseReason == CloseReason.UserClosing)
             {
-                if (zz == true)
+                if (gizle == true)
                 {
                     e.Cancel = true;
                     timer4.Enabled = false;
@@ -406,7 +404,7 @@ namespace valdevo
         /// Runs on a thread-pool thread with a button Tag as data. Each dialog runs its own modal
         /// loop there, so the main window stays responsive. Tags without a branch do nothing.
         /// </summary>
-        void asd(object data)
+        void formac(object data)
         {
             try{
             string deger = data.ToString();
@@ -474,7 +472,7 @@ namespace valdevo
         /// Runs on a thread-pool thread with a sub-button Tag. Its keys match the tag arrays set in
         /// radToggleButton5_Click.
         /// </summary>
-        void asd2(object data)
+        void altformac(object data)
         {
             try
             {
@@ -564,14 +562,14 @@ namespace valdevo
             olay(false);
             butonduzenle();
             RadToggleButton rd = (RadToggleButton)sender;
-            WaitCallback ds = new WaitCallback(asd);
-            ThreadPool.QueueUserWorkItem(ds, rd.Tag.ToString());
+            WaitCallback w = new WaitCallback(formac);
+            ThreadPool.QueueUserWorkItem(w, rd.Tag.ToString());
         }
 
         /// <summary>
         /// Fills up to three sub-buttons from the parallel arrays txt, img and tag, in the order
         /// radButton2, radButton3, radButton4 (left to right). Entries past the third are ignored.
-        /// img holds resource names, and tag holds the keys asd2 dispatches on.
+        /// img holds resource names, and tag holds the keys altformac dispatches on.
         /// </summary>
         void butonduzenle()
         {
@@ -767,8 +765,8 @@ namespace valdevo
         private void radButton2_Click_1(object sender, EventArgs e)
         {
             RadButton rb = (RadButton)sender;
-            WaitCallback ds = new WaitCallback(asd2);
-            ThreadPool.QueueUserWorkItem(ds, rb.Tag.ToString());
+            WaitCallback w = new WaitCallback(altformac);
+            ThreadPool.QueueUserWorkItem(w, rb.Tag.ToString());
             
         }
 
@@ -798,8 +796,8 @@ namespace valdevo
         /// </summary>
         private void firmaadi_Click(object sender, EventArgs e)
         {
-            WaitCallback ds = new WaitCallback(firmaya_git);
-            ThreadPool.QueueUserWorkItem(ds,0);            
+            WaitCallback w = new WaitCallback(firmaya_git);
+            ThreadPool.QueueUserWorkItem(w,0);            
         }
 
         void firmaya_git(object data)

@@ -18,11 +18,11 @@ namespace valdevo
             set { hata = value; }
         }
 
-        int z = 0;
-        public int Z
+        int hatasayisi = 0;
+        public int Hatasayisi
         {
-            get { return z; }
-            set { z = value; }
+            get { return hatasayisi; }
+            set { hatasayisi = value; }
         }
 
         public contlist()
@@ -65,7 +65,7 @@ namespace valdevo
         void veriyiyaz(object d)
         {
             DataTable dt = (DataTable)d;
-            this.z = 0;
+            this.hatasayisi = 0;
 
             using (dbyeveriyaz yaz = new dbyeveriyaz("DELETE FROM contlist"))
             {
@@ -82,7 +82,7 @@ namespace valdevo
                         {
                             if (yaz1.Hata)
                             {
-                                this.z++;
+                                this.hatasayisi++;
                             }
                         }
                     }

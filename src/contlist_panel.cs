@@ -60,7 +60,7 @@ namespace valdevo
                         rlstatus.TextImageRelation =  TextImageRelation.ImageBeforeText;
                         rlstatus.Location = new Point(10, 38);
                         rlstatus.Cursor = System.Windows.Forms.Cursors.Hand;
-                        rlstatus.Click += new EventHandler(rlstatust_Click);
+                        rlstatus.Click += new EventHandler(rlstatus_Click);
                         rp.Controls.Add(rlstatus);
                         using (irtibattalepleri s = new irtibattalepleri())
                         {
@@ -120,7 +120,7 @@ namespace valdevo
         {
             System.Diagnostics.Process.Start("http://logistics.obsario.example/company.asp?id=" + globalvariable.Uyeid);
         }
-        private void rlstatust_Click(object sender, EventArgs e)
+        private void rlstatus_Click(object sender, EventArgs e)
         {
             status s = new status();
             s.ShowDialog();

@@ -196,7 +196,7 @@ namespace valdevo
             System.Threading.WaitCallback wc = new System.Threading.WaitCallback(profilegit);
             System.Threading.ThreadPool.QueueUserWorkItem(wc, 0);
         }
-        private void profilegit(object asd)
+        private void profilegit(object d)
         {
             System.Diagnostics.Process.Start("http://www.portal.example/profileredirect.asp?id=" + id);
         }

@@ -36,11 +36,9 @@ namespace valdevo
         {
             try
             {
-                DataSet ds = new DataSet();
-               
                 System.Xml.XmlDataDocument objSXD = new System.Xml.XmlDataDocument();
                 objSXD.DataSet.ReadXml("http://www.tcmb.gov.tr/kurlar/today.xml");
-                ds = objSXD.DataSet;
+                DataSet ds = objSXD.DataSet;
 
                 yenitablo();
                 // TL is the base of the feed, so it is added by hand with rate 1 for both buying

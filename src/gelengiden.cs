@@ -22,7 +22,7 @@ namespace valdevo
         /// Set by the caller before the form loads. Load reads 0 as the message page and 1 as the
         /// offer page.
         /// </summary>
-        public int i;
+        public int sayfa;
         /// <summary>
         /// Unread counts shown in the inbox and incoming-offer labels; okunduyaz lowers them as
         /// items are read.
@@ -39,12 +39,12 @@ namespace valdevo
             this.Text = globalvariable.ceviri("inbox");
             // Any other value keeps the notes page the designer selects, and no list is loaded
             // here for it.
-            if (i == 0)
+            if (sayfa == 0)
             {
                 radPageView1.SelectedPage = mesajpage;
                 gelenmesajgosterme();
             }
-            if (i == 1)
+            if (sayfa == 1)
             {
                 radPageView1.SelectedPage = teklifpage;
                 gelenteklifgosterme();
@@ -132,12 +132,12 @@ namespace valdevo
                             {
                                 // Opened with no recipient preset and with the contact table
                                 // passed in. It is only opened when there is at least one contact.
-                                using (mesajgonder i = new mesajgonder())
+                                using (mesajgonder m = new mesajgonder())
                                 {
-                                    i.alanad = "";
-                                    i.alanid = 0;
-                                    i.Dt = d.Dt;
-                                    i.ShowDialog();
+                                    m.alanad = "";
+                                    m.alanid = 0;
+                                    m.Dt = d.Dt;
+                                    m.ShowDialog();
                                 }
                             }
                             else
@@ -304,8 +304,7 @@ namespace valdevo
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            bool t = globalvariable.eminmisin(globalvariable.ceviri("suredelete"));
-            if (t)
+            if (globalvariable.eminmisin(globalvariable.ceviri("suredelete")))
             {
                 sil(mesaj_id);
                 gelenmesajgosterme();
@@ -692,20 +691,18 @@ namespace valdevo
             }
         }
 
-        private void silteklif(int id, bool c)
+        private void silteklif(int id, bool gelen)
         {
             dbyeveriyaz y;
-            // c true deletes an incoming offer, and false an outgoing one. Only the constructor
+            // gelen true deletes an incoming offer, and false an outgoing one. Only the constructor
             // and Dispose are called, so the statement has to run inside them.
-            if (c) { y = new dbyeveriyaz("DELETE FROM teklifler WHERE teklifid=" + id); }
+            if (gelen) { y = new dbyeveriyaz("DELETE FROM teklifler WHERE teklifid=" + id); }
             else { y = new dbyeveriyaz("DELETE FROM gidenteklifler WHERE teklifid=" + id); }
             y.Dispose();
-            y = null;
         }
         private void silToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            bool t = globalvariable.eminmisin(globalvariable.ceviri("suredelete"));
-            if (t)
+            if (globalvariable.eminmisin(globalvariable.ceviri("suredelete")))
             {
                 silteklif(suanki_id, true);
                 gelenteklifgosterme();
@@ -753,25 +750,23 @@ namespace valdevo
 
         private void silToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            bool t = globalvariable.eminmisin(globalvariable.ceviri("suredelete"));
-            if (t)
+            if (globalvariable.eminmisin(globalvariable.ceviri("suredelete")))
             {
                 // In the notes view mesaj_id holds the note's id column, set by
                 // radGridView1_CurrentRowChanged.
                 dbyeveriyaz d = new dbyeveriyaz("DELETE FROM notlar WHERE id=" + mesaj_id);
                 notgetir();
                 d.Dispose();
-                d = null;
             }
         }
-        private void okunduyaz(bool i, int id, int row)
+        private void okunduyaz(bool mesaj, int id, int row)
         {
             try
             {
                 string s = "";
-                if (i)
+                if (mesaj)
                 {
-                    // i true targets mesajlar by message id; false targets teklifler by offer id.
+                    // mesaj true targets mesajlar by message id; false targets teklifler by offer id.
                     s = "UPDATE mesajlar SET okundu=1 AND aktif=0 WHERE mesajid=" + id;
                 }
                 else
@@ -786,7 +781,7 @@ namespace valdevo
                         // reloading the list.
                         radGridView1.Rows[row].Cells["okundu"].Value = 1;
                         radGridView1.Rows[row].Cells["okundu2"].Value = null;
-                        if (i)
+                        if (mesaj)
                         {
                             // The counter is lowered only while more than one item is unread. At
                             // one or none the count is dropped from the labels and the counter
@@ -835,7 +830,7 @@ namespace valdevo
         {
             // Only the constructor is called and the object is not kept, so any formatting happens
             // while it is built.
-            rowformatla_gelengiden r = new rowformatla_gelengiden(e, radGridView1);
+            new rowformatla_gelengiden(e, radGridView1);
         }
         private void yildiz(System.Data.DataTable dt)
         {
@@ -923,8 +918,7 @@ namespace valdevo
 
         private void toolStripMenuItem4_Click(object sender, EventArgs e)
         {
-            bool t = globalvariable.eminmisin(globalvariable.ceviri("suredelete"));
-            if (t)
+            if (globalvariable.eminmisin(globalvariable.ceviri("suredelete")))
             {
                 silteklif(suanki_id, false);
                 gidenteklifgosterme();
@@ -942,8 +936,7 @@ namespace valdevo
 
         private void toolStripMenuItem6_Click(object sender, EventArgs e)
         {
-            bool t = globalvariable.eminmisin(globalvariable.ceviri("suredelete"));
-            if (t)
+            if (globalvariable.eminmisin(globalvariable.ceviri("suredelete")))
             {
                 // mesaj_id here is the mesajid of the sent message.
                 using (dbyeveriyaz d = new dbyeveriyaz("DELETE FROM gidenmesaj WHERE mesajid=" + mesaj_id))

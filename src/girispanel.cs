@@ -78,8 +78,7 @@ namespace valdevo
                     WebBrowser wb2 = new WebBrowser();
                     wb2.Name = "reklam2";
                     wb2.Size = new Size(Rp.Size.Width - 2, 170);
-                    string adres4 = "http://www.obsario.com/ads/connectad2.asp" + adres3;
-                    wb2.Navigate(adres4);
+                    wb2.Navigate("http://www.obsario.com/ads/connectad2.asp" + adres3);
                     wb2.Location = new Point(1, 305);
                     wb2.ScrollBarsEnabled = false;
                     Rp.Controls.Add(wb2);

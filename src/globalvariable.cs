@@ -352,7 +352,7 @@ namespace valdevo
                           if (frm.Name == "OBSARIO2")
                           {
                               OBSARIO2 anaform = (OBSARIO2)frm;
-                              anaform.zz = false;
+                              anaform.gizle = false;
                           }
                           formsToClose.Add(frm);
                       }

@@ -107,7 +107,7 @@ namespace valdevo
                     long son;
                     if (!db.Hata && long.TryParse(db.Dt.Rows[0][0].ToString(), out son))
                     {
-                        dbyeveriyaz dby = new dbyeveriyaz("UPDATE ayarlar SET sonmesaj=" + son.ToString());
+                        new dbyeveriyaz("UPDATE ayarlar SET sonmesaj=" + son.ToString());
                     }                    
                 }
                 tumveriydsyeaktar();

@@ -50,7 +50,7 @@ namespace valdevo
             {
                 // The script calls below rely on functions defined by this embedded page, so they
                 // only work once the page has loaded.
-                webBrowser1.DocumentText = Resource1.map1.ToString();
+                webBrowser1.DocumentText = Resource1.map1;
                 webBrowser1.IsWebBrowserContextMenuEnabled = true;
                 this.multilanguage();
             }
@@ -102,7 +102,7 @@ namespace valdevo
 
         private void radButton1_Click(object sender, EventArgs e)
         {
-             webBrowser1.Document?.InvokeScript("yoltarifi", new Object[] {radTextBox1.Text.ToString(), radTextBox2.Text.ToString() });
+             webBrowser1.Document?.InvokeScript("yoltarifi", new Object[] {radTextBox1.Text, radTextBox2.Text });
             // Starts polling for the end address that the page fills in after the directions
             // request.
             timer2.Enabled = true;
@@ -110,7 +110,7 @@ namespace valdevo
 
         private void radButton2_Click(object sender, EventArgs e)
         {
-            webBrowser1.Document?.InvokeScript("onGeocodeClicknormal", new Object[] {radTextBox3.Text.ToString() });
+            webBrowser1.Document?.InvokeScript("onGeocodeClicknormal", new Object[] {radTextBox3.Text });
         }
 
         private void radButton3_Click(object sender, EventArgs e)

@@ -114,7 +114,7 @@ namespace valdevo
 				this.BeginInvoke((MethodInvoker)this.Close);
 			}
 
-            cokludil cd = new cokludil(this);
+            new cokludil(this);
 
             #region Ceviriler
             this.Icon = Resource1.obsario;

@@ -11,9 +11,9 @@ namespace valdevo
 	/// </summary>
 	internal class sistem_msj:IDisposable
 	{
-		private int i;
+		private int tiklama;
 		private string link="";
-		private string ss="";
+		private string formadi="";
 		public sistem_msj(RadLabel rl)
 		{
 			try
@@ -43,14 +43,14 @@ namespace valdevo
 						}
 						if(!plg.Ds.Tables[0].Rows[0]["url"].ToString().Trim().Equals(""))
 						{
-							i=1;
+							tiklama=1;
 							link=plg.Ds.Tables[0].Rows[0]["url"].ToString();
 							rl.Cursor=Cursors.Hand;
 						}
 						if(!plg.Ds.Tables[0].Rows[0]["program"].ToString().Trim().Equals(""))
 						{
-							i=2;
-							ss=plg.Ds.Tables[0].Rows[0]["program"].ToString();
+							tiklama=2;
+							formadi=plg.Ds.Tables[0].Rows[0]["program"].ToString();
 							rl.Cursor=Cursors.Hand;
 						}
 					}
@@ -73,12 +73,12 @@ namespace valdevo
 		{
 			try
 			{
-				if(i==1)
+				if(tiklama==1)
 				{
 					System.Threading.Thread thr6 = new System.Threading.Thread(profilegit);
 					thr6.Start();
 				}
-				if(i==2)
+				if(tiklama==2)
 				{
 					System.Threading.Thread thr6 = new System.Threading.Thread(disardanform);
 					thr6.SetApartmentState(System.Threading.ApartmentState.STA);
@@ -107,7 +107,7 @@ namespace valdevo
 			try
 			{
 				object myObject1 = Assembly.GetExecutingAssembly().CreateInstance(
-				    "valdevo." + ss);
+				    "valdevo." + formadi);
 				if(myObject1 is System.Windows.Forms.Form)
 				{
 					System.Windows.Forms.Form frm=(System.Windows.Forms.Form)myObject1;
@@ -133,14 +133,14 @@ namespace valdevo
 						rb.Visible=true;
 						if(!plg.Ds.Tables[0].Rows[0]["url"].ToString().Trim().Equals(""))
 						{
-							i=1;
+							tiklama=1;
 							link=plg.Ds.Tables[0].Rows[0]["url"].ToString();
 							rb.Cursor=Cursors.Hand;
 						}
 						if(!plg.Ds.Tables[0].Rows[0]["program"].ToString().Trim().Equals(""))
 						{
-							i=2;
-							ss=plg.Ds.Tables[0].Rows[0]["program"].ToString();
+							tiklama=2;
+							formadi=plg.Ds.Tables[0].Rows[0]["program"].ToString();
 							rb.Cursor=Cursors.Hand;
 						}
 					}
@@ -160,12 +160,12 @@ namespace valdevo
 		{
 			try
 			{
-				if(i==1)
+				if(tiklama==1)
 				{
 					System.Threading.Thread thr6 = new System.Threading.Thread(profilegit2);
 					thr6.Start();
 				}
-				if(i==2)
+				if(tiklama==2)
 				{
 					System.Threading.Thread thr6 = new System.Threading.Thread(disardanform2);
 					thr6.SetApartmentState(System.Threading.ApartmentState.STA);
@@ -186,7 +186,7 @@ namespace valdevo
 			try
 			{
 				object myObject1 = Assembly.GetExecutingAssembly().CreateInstance(
-				    "valdevo." + ss);
+				    "valdevo." + formadi);
 				if(myObject1 is System.Windows.Forms.Form)
 				{
 					System.Windows.Forms.Form frm=(System.Windows.Forms.Form)myObject1;

@@ -88,7 +88,7 @@ namespace tests
             return shown;
         }
 
-        /// <summary>The program opens these forms with ShowDialog on a pool thread (OBSARIO2.asd2): shown here.</summary>
+        /// <summary>The program opens these forms with ShowDialog on a pool thread (OBSARIO2.altformac): shown here.</summary>
         static T Open<T>() where T : Form, new()
         {
             Ui.SignIn("demo@anadolu.example", "demo1234");

@@ -11,7 +11,7 @@ namespace tests
 {
     public class ToolsTests
     {
-        // doviz, converter and cargotracking open with ShowDialog on a pool thread (OBSARIO2.asd): shown here with Show()
+        // doviz, converter and cargotracking open with ShowDialog on a pool thread (OBSARIO2.formac): shown here with Show()
         // where a test does not open them from their tile.
         static T Open<T>(T form) where T : Form
         {

@@ -191,7 +191,7 @@ namespace tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (f is OBSARIO2) ((OBSARIO2)f).zz = false;
+                if (f is OBSARIO2) ((OBSARIO2)f).gizle = false;
                 f.Dispose();
             }
             if (freshDatabases)
