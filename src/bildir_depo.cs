@@ -363,7 +363,7 @@ namespace valdevo
             string[] cmd = new string[16];
             cmd[0] = yetkili.Text;
             cmd[1] = mail.Text;
-            cmd[2] = globalvariable.ceviri("phone") + "," + globalvariable.ceviri("fax") + "," + globalvariable.ceviri("lonakmessages"); ;
+            cmd[2] = globalvariable.ceviri("phone") + "," + globalvariable.ceviri("fax") + "," + globalvariable.ceviri("lonakmessages");
             cmd[3] = digernot.Text;
             cmd[4] = radDropDownList1.Text + " - " + sehir.Text + " - " + province.Text;
 
@@ -472,8 +472,8 @@ namespace valdevo
                 dep.url = url;
                 dep.data = data;
                 dep.onay = onayarac();
-                dep.i = globalvariable.rnd();
-                this.Tag = dep.i;
+                dep.formtag = globalvariable.rnd();
+                this.Tag = dep.formtag;
                 dep.ShowDialog();
             }
 

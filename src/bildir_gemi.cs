@@ -94,8 +94,8 @@ namespace valdevo
             g.data = data;
             g.onay = onay;
             g.onay2 = onay2;
-            g.i = globalvariable.rnd();
-            this.Tag = g.i;
+            g.formtag = globalvariable.rnd();
+            this.Tag = g.formtag;
             g.Show();
         }
     }

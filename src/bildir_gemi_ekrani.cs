@@ -66,7 +66,7 @@ namespace valdevo
 		public string[] onay;
 		public string url;
 		public string data;
-		public int i;
+		public int formtag;
 		/// <summary>
 		/// Indexed by label tag minus 50, so the range 50 to 67 needs at least 18 entries.
 		/// </summary>
@@ -703,12 +703,12 @@ namespace valdevo
 			{
 				if (control.Tag != null)
 				{
-					rakam rakam = new rakam(control.Tag.ToString());
+					rakam r = new rakam(control.Tag.ToString());
 					// Tags 50 to 67 fail this test and are filled by buldegistiryaz. Tags that do
 					// not parse count only if rakam flags Hata.
-					if (!rakam.Hata && rakam.Sayi < 13)
+					if (!r.Hata && r.Sayi < 13)
 					{
-						control.Text = this.onay[rakam.Sayi];
+						control.Text = this.onay[r.Sayi];
 					}
 				}
 			}
@@ -716,9 +716,7 @@ namespace valdevo
 			this.radTextBox1.Text = this.onay[3];
 			this.buldegistiryaz();
 			// Blank entries are skipped, so "a,,b," yields two items.
-			string[] array = this.onay[14].Split(',');
-			string[] array2 = array;
-			foreach (string text in array2)
+			foreach (string text in this.onay[14].Split(','))
 			{
 				if (!text.Trim().Equals(""))
 				{
@@ -728,9 +726,7 @@ namespace valdevo
 					this.radListControl1.Items.Add(radListDataItem);
 				}
 			}
-			string[] array3 = this.onay[15].Split(',');
-			array2 = array3;
-			foreach (string text2 in array2)
+			foreach (string text2 in this.onay[15].Split(','))
 			{
 				if (!text2.Trim().Equals(""))
 				{
@@ -756,14 +752,14 @@ namespace valdevo
 			{
 				if (control.Tag != null)
 				{
-					using (rakam rakam = new rakam(control.Tag.ToString()))
+					using (rakam r = new rakam(control.Tag.ToString()))
 					{
 						// The tag is mapped to an onay2 index, so "65" (Hatch Cover) reads
 						// onay2[15].
-						if (!rakam.Hata && rakam.Sayi > 49 && rakam.Sayi < 68)
+						if (!r.Hata && r.Sayi > 49 && r.Sayi < 68)
 						{
 							control.Text += " ";
-							control.Text += this.onay2[rakam.Sayi - 50];
+							control.Text += this.onay2[r.Sayi - 50];
 						}
 					}
 				}
@@ -785,21 +781,21 @@ namespace valdevo
 		{
 			try
 			{
-				using (postlaverigonder postlaverigonder = new postlaverigonder(this.data, this.url, true))
+				using (postlaverigonder p = new postlaverigonder(this.data, this.url, true))
 				{
-					if (postlaverigonder.Hata)
+					if (p.Hata)
 					{
 						return;
 					}
-					using (xmlhata xmlhata = new xmlhata(postlaverigonder.Ds.Tables[0]))
+					using (xmlhata x = new xmlhata(p.Ds.Tables[0]))
 					{
-						if (xmlhata.Hata)
+						if (x.Hata)
 						{
 							return;
 						}
 						// This is reached only when both the post and the XML check report no
 						// Hata.
-						new bildirsayfakapat(this.i.ToString());
+						new bildirsayfakapat(this.formtag.ToString());
 						base.Close();
 					}
 				}

@@ -16,7 +16,6 @@ namespace valdevo
         private tasimacesitidoldur tcd;
         private dropdownduzenle2 d4;
         private locationdoldur ll;
-        private cokludil ccc;
         private BackgroundWorker myWorker;
         private bool acildimi = false;
         public bildir_yuk()
@@ -56,9 +55,7 @@ namespace valdevo
             if (InvokeRequired) { Invoke(new DoWorkEventHandler(myWorker_DoWork), sender, e); return; }
             try
             {
-                ccc = new cokludil(radPageViewPage1);
-                ccc.Dispose();
-                ccc = null;
+                new cokludil(radPageViewPage1).Dispose();
                 multilanguage();
                 radPageView1.Size = radPanel4.Size + new Size(30, 90);
                 yyuktarih.Value = DateTime.Now;
@@ -361,16 +358,16 @@ namespace valdevo
         private void gonder()
         {
 
-            bool simdicagir = true;
+            bool yurtici = true;
             string url = "";
             string data = "";
             string[] onay = new string[17];
             url = "http://www.obsario.example/xmlserv/sndfrt.asp";
             data = data + "firmaid=" + globalvariable.Uyeid;
-            string yyuktarih = this.yyuktarih.Value.ToString("dd-MM-yyyy");
-            string yyuktarih2 = this.yyuktarih.Value.ToString("dd-MM-yyyy").Replace(".", "");
-            data = data + "&yyuktarih=" + yyuktarih;
-            data = data + "&key=" + globalvariable.md5ecevir(globalvariable.Sifre + "KEY_SALT_PLACEHOLDER" + yyuktarih2);
+            string tarih = this.yyuktarih.Value.ToString("dd-MM-yyyy");
+            string keytarih = this.yyuktarih.Value.ToString("dd-MM-yyyy").Replace(".", "");
+            data = data + "&yyuktarih=" + tarih;
+            data = data + "&key=" + globalvariable.md5ecevir(globalvariable.Sifre + "KEY_SALT_PLACEHOLDER" + keytarih);
             if (radDropDownList1.SelectedValue.Equals(2))
             {
                 data = data + "&ybululke=" + radDropDownList3.SelectedValue;
@@ -378,7 +375,7 @@ namespace valdevo
             }
             if (radDropDownList1.SelectedValue.Equals(1))
             {
-                simdicagir = false;
+                yurtici = false;
                 data = data + "&ybululke=" + radDropDownList3.SelectedValue;
                 data = data + "&ygitulke=" + radDropDownList4.SelectedValue;
             }
@@ -449,7 +446,7 @@ namespace valdevo
                                         }
                                         if (r.Sayi == 13)
                                         {
-                                            if (simdicagir)
+                                            if (yurtici)
                                             {
                                                 onay[r.Sayi] = radDropDownList3.Text + " - " + k2.Text + " / " + varisbolge.Text + " " + globalvariable.ceviri("zipcode") + ":" + variszip.Text;
                                             }
@@ -495,8 +492,8 @@ namespace valdevo
                 l.url = url;
                 l.data = data;
                 l.onay = onay;
-                l.i = globalvariable.rnd();
-                this.Tag = l.i;
+                l.formtag = globalvariable.rnd();
+                this.Tag = l.formtag;
                 l.ShowDialog();
             }
         }
@@ -577,10 +574,10 @@ namespace valdevo
             string data = "";
             string url = "http://www.obsario.example/xmlserv/sndfrt.asp";
             data = data + "firmaid=" + globalvariable.Uyeid;
-            string yyuktarih = this.yyuktarih2.Value.ToString("dd-MM-yyyy");
-            string yyuktarih2 = this.yyuktarih2.Value.ToString("dd-MM-yyyy").Replace(".", "");
-            data = data + "&yyuktarih=" + yyuktarih;
-            data = data + "&key=" + globalvariable.md5ecevir(globalvariable.Sifre + "KEY_SALT_PLACEHOLDER" + yyuktarih2);
+            string tarih = this.yyuktarih2.Value.ToString("dd-MM-yyyy");
+            string keytarih = this.yyuktarih2.Value.ToString("dd-MM-yyyy").Replace(".", "");
+            data = data + "&yyuktarih=" + tarih;
+            data = data + "&key=" + globalvariable.md5ecevir(globalvariable.Sifre + "KEY_SALT_PLACEHOLDER" + keytarih);
             if (radDropDownList1.SelectedValue.Equals(2))
             {
                 data = data + "&ybululke=" + radDropDownList3.SelectedValue;
@@ -636,8 +633,8 @@ namespace valdevo
                 l2.url = url;
                 l2.data = data;
                 l2.onay = onayhizli();
-                l2.i = globalvariable.rnd();
-                this.Tag = l2.i;
+                l2.formtag = globalvariable.rnd();
+                this.Tag = l2.formtag;
                 l2.ShowDialog();
             }
         }

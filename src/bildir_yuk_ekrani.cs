@@ -13,7 +13,7 @@ namespace valdevo
         public string url;
         public string data;
         public string[] onay;
-        public int i;
+        public int formtag;
         private bool gonderildi;
         private string ilan;
         private int cevirilen1, cevirilen2;
@@ -96,7 +96,7 @@ namespace valdevo
             if (disposing && gonderildi)
             {
                 gonderildi = false;
-                new bildirsayfakapat(i.ToString());
+                new bildirsayfakapat(formtag.ToString());
             }
         }
     }

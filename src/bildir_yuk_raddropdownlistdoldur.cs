@@ -51,7 +51,7 @@ namespace valdevo
                         }
                         else
                         {
-                            check = rl[i].Name.ToString();
+                            check = rl[i].Name;
                         }
                         // Contains, not Equals. Any translation code that contains the control
                         // name matches, so a name that is a substring of another code also pulls

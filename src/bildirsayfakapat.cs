@@ -18,21 +18,17 @@ namespace valdevo
             }
         }
         private bool hata=true;
-        public bildirsayfakapat(string s)
+        public bildirsayfakapat(string tag)
         {
             try
             {
                 foreach (var item in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (item is Form)
+                    if(item.Tag!=null && item.Tag.ToString().Trim().Equals(tag))
                     {
-                        var yenif = (Form)item;
-                        if(yenif.Tag!=null && yenif.Tag.ToString().Trim().Equals(s))
-                        {
-                            hata = false;
-                            MessageBox.Show(globalvariable.ceviri("ilansent"));
-                            yenif.Close();
-                        }
+                        hata = false;
+                        MessageBox.Show(globalvariable.ceviri("ilansent"));
+                        item.Close();
                     }
                 }
             }

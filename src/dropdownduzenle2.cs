@@ -14,9 +14,7 @@ namespace valdevo
                 rl.AutoSizeItems = true;
                 rl.DropDownMinSize = new System.Drawing.Size(0, 150);
 
-                System.Data.DataTable Dt = new System.Data.DataTable();
-
-                Dt = globalvariable.Dt;
+                System.Data.DataTable Dt = globalvariable.Dt;
                 Telerik.WinControls.UI.RadListDataItem rlad2 = new Telerik.WinControls.UI.RadListDataItem();
                 rlad2.Text = globalvariable.ceviri("pleaseselect");
                 rlad2.Enabled = false;

@@ -33,7 +33,7 @@ namespace valdevo
             {
                 dataitem = new RadListDataItem();
 
-                dataitem.Image = (Image)Resource1.ResourceManager.GetObject("_" + wayrakam[i].ToString());
+                dataitem.Image = (Image)Resource1.ResourceManager.GetObject("_" + wayrakam[i]);
                 dataitem.Text = wayyazi[i];
                 dataitem.Value = i + 1;
                 dataitem.TextWrap = true;

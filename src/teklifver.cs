@@ -85,12 +85,12 @@ namespace valdevo
                     postdatastr += "&fiyat=" + globalvariable.regpara(fiyat.Text);
                     postdatastr += "&parabirimi=" + para.SelectedValue.ToString();
 
-                    postlaverigonder logok = new postlaverigonder(postdatastr, "http://www.obsario.example/xmlserv/sndofr.asp", true);
+                    postlaverigonder p = new postlaverigonder(postdatastr, "http://www.obsario.example/xmlserv/sndofr.asp", true);
                     try
                     {
-                    if (logok.Hata == false)
+                    if (p.Hata == false)
                     {
-                        using (xmlhata x = new xmlhata(logok.Ds.Tables[0]))
+                        using (xmlhata x = new xmlhata(p.Ds.Tables[0]))
                         {
                             if (x.Hata == false)
                             {
@@ -104,7 +104,7 @@ namespace valdevo
                     }}
                     finally
                     {
-                        logok.Dispose();
+                        p.Dispose();
                     }
                    
                    
