@@ -33,7 +33,7 @@ namespace valdevo
 			InitializeComponent();
 		}
         public int gg = 1;
-		void navun_Load(object sender, System.EventArgs e)
+		void NAVLUN_Load(object sender, System.EventArgs e)
 		{
             globalvariable.dropdownduzenle(radDropDownList1);
             globalvariable.dropdownduzenle(radDropDownList2);
@@ -66,7 +66,7 @@ namespace valdevo
                 // no-op.
                 string from = radDropDownList1.SelectedValue.ToString();
                 string to = radDropDownList2.SelectedValue.ToString();
-                string firmatype = radDropDownList3.SelectedValue.ToString();
+                string way = radDropDownList3.SelectedValue.ToString();
                 // Clearing the columns stops another "link" column from being added on each
                 // search.
                 radGridView1.DataSource = null;
@@ -74,7 +74,7 @@ namespace valdevo
                 string u = "http://www.freightportal.example/xmlserv/nvlexe.asp?";
                 u = u + "from=" + from;
                 u = u + "&to=" + to;
-                u = u + "&way=" + firmatype;
+                u = u + "&way=" + way;
                 using (xmloku x = new xmloku(u, true))
                 {
                     // On error the grid stays cleared from above, and radPanel1 keeps whatever
@@ -109,13 +109,13 @@ namespace valdevo
             try
             {
                 // The name "link" is what radGridView1_CommandCellClick checks for.
-                GridViewCommandColumn cmdDeleteColumn = new GridViewCommandColumn();
-                cmdDeleteColumn.Width = (70);
-                cmdDeleteColumn.Name = "link";
-                cmdDeleteColumn.UseDefaultText = true;
-                cmdDeleteColumn.DefaultText =globalvariable.ceviri("goprofile");
-                cmdDeleteColumn.HeaderText = "";
-                gv.MasterTemplate.Columns.Add(cmdDeleteColumn);
+                GridViewCommandColumn linkColumn = new GridViewCommandColumn();
+                linkColumn.Width = 70;
+                linkColumn.Name = "link";
+                linkColumn.UseDefaultText = true;
+                linkColumn.DefaultText =globalvariable.ceviri("goprofile");
+                linkColumn.HeaderText = "";
+                gv.MasterTemplate.Columns.Add(linkColumn);
 
                 // Image columns are added to the table before binding, so the grid creates them as
                 // image columns.
@@ -126,8 +126,8 @@ namespace valdevo
 
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    // The flag lookup needs the raw country code, so it must run before 120
-                    // replaces the code with a display name. GetObject returns null for an unknown
+                    // The flag lookup needs the raw country code, so it must run before the
+                    // lines below replace the code with a display name. GetObject returns null for an unknown
                     // resource name, which leaves the cell empty.
                     dt.Rows[i]["fromc"] = (System.Drawing.Image)Resource1.ResourceManager.GetObject(dt.Rows[i]["fromcountry"].ToString());
                     dt.Rows[i]["toc"] = (System.Drawing.Image)Resource1.ResourceManager.GetObject(dt.Rows[i]["tocountry"].ToString());
@@ -198,8 +198,8 @@ namespace valdevo
                     gv.Columns["date"].AllowResize = false;
 
               // Each Move puts the new column at the index of a hidden column, so the hidden
-              // columns must stay in the grid. This only works after binding at 128, when the
-              // bound columns exist.
+              // columns must stay in the grid. This only works after binding (gv.DataSource = dt
+              // above), when the bound columns exist.
               gv.Columns.Move(gv.Columns["link"].Index, gv.Columns["freight"].Index);
                 gv.Columns.Move(gv.Columns["fromc"].Index, gv.Columns["fromcountry"].Index);
                 gv.Columns.Move(gv.Columns["toc"].Index, gv.Columns["tocountry"].Index);
@@ -248,7 +248,7 @@ namespace valdevo
         }
         private void radGridView1_RowFormatting(object sender, RowFormattingEventArgs e)
         {
-            rowformatla rf = new rowformatla(e);
+            new rowformatla(e);
         }
 
         protected override void Dispose(bool disposing)
@@ -423,7 +423,7 @@ namespace valdevo
             this.Text = "--";
             this.ThemeName = "ControlDefault";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.NAVLUN_FormClosing);
-            this.Load += new System.EventHandler(this.navun_Load);
+            this.Load += new System.EventHandler(this.NAVLUN_Load);
             ((System.ComponentModel.ISupportInitialize)(this.radButton1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabelkvt1)).EndInit();

@@ -53,26 +53,17 @@ namespace valdevo
         /// </summary>
         private void arama(string country)
         {
-            string str1 = "";
             try
             {
-                this.radGridView1.DataSource = (object)null;
+                this.radGridView1.DataSource = null;
                 // Clearing the columns also removes the "link" command column, so a repeated
                 // search does not add a second one.
                 this.radGridView1.Columns.Clear();
-                str1 = "http://www.obsario.example/xmlserv/warescr.asp?";
-                string str2 = str1;
-                string[] strArray = new string[5]
-        {
-          str2,
-          "country=",
-          country,
-          "&lang=",
-          globalvariable.Kullandigi_dil
-        };
+                string url = "http://www.obsario.example/xmlserv/warescr.asp?";
                 // For example, country "DE" with language "en" gives
                 // "...warescr.asp?country=DE&lang=en".
-                string url = string.Concat(strArray);
+                url += "country=" + country;
+                url += "&lang=" + globalvariable.Kullandigi_dil;
                 using (xmloku xmloku = new xmloku(url, true))
                 {
                     if (xmloku.Ds.Tables.Count > 0)
@@ -84,14 +75,14 @@ namespace valdevo
                     }
                     else
                     {
-                        this.radGridView1.DataSource = (object)null;
+                        this.radGridView1.DataSource = null;
                         this.radPanel1.Visible = false;
                     }
                 }
             }
             catch
             {
-                this.radGridView1.DataSource = (object)null;
+                this.radGridView1.DataSource = null;
             }
         }
 
@@ -105,40 +96,15 @@ namespace valdevo
             {
                 // The flag is looked up by the raw country code, so this must run before the next
                 // line replaces the code with the country name.
-                dt.Rows[index]["fromc"] = (object)(Image)Resource1.ResourceManager.GetObject(dt.Rows[index]["ulke"].ToString());
-                dt.Rows[index]["ulke"] = (object)globalvariable.ulkeisimiogren(dt.Rows[index]["ulke"].ToString());
-                DataRow dataRow1 = dt.Rows[index];
-                DataRow row1 = dataRow1;
-                string[] strArray1 = new string[3]
-        {
-          dataRow1["days"].ToString(),
-          " ",
-          null
-        };
+                dt.Rows[index]["fromc"] = (Image)Resource1.ResourceManager.GetObject(dt.Rows[index]["ulke"].ToString());
+                dt.Rows[index]["ulke"] = globalvariable.ulkeisimiogren(dt.Rows[index]["ulke"].ToString());
                 // For example, "5" becomes "5 day", with the word translated.
-                strArray1[2] = globalvariable.ceviri("day");
-                string str2 = string.Concat(strArray1);
-                row1["days"] = (object)str2;
-                DataRow dataRow2 = dt.Rows[index];
-                DataRow row3 = dataRow2;
-                // The two null slots join as empty strings, so city "C" and office "G" become "C /
-                // G". This is why the "gumruk" column is hidden below.
-                string[] strArray2 = new string[5]
-        {
-          dataRow2["sehir"].ToString(),
-          " / ",
-          null,
-          null,
-          null
-        };
-                DataRow row4 = dt.Rows[index];
-                string key2 = "gumruk";
-                string str3 = row4[key2].ToString();
-                strArray2[2] = str3;
-                string str4 = string.Concat(strArray2);
-                row3["sehir"] = (object)str4;
+                dt.Rows[index]["days"] = dt.Rows[index]["days"].ToString() + " " + globalvariable.ceviri("day");
+                // City "C" and office "G" become "C / G". This is why the "gumruk" column is
+                // hidden below.
+                dt.Rows[index]["sehir"] = dt.Rows[index]["sehir"].ToString() + " / " + dt.Rows[index]["gumruk"].ToString();
             }
-            gv.DataSource = (object)dt;
+            gv.DataSource = dt;
             // ID stays in the table while hidden, because the detail click reads it.
             gv.Columns["ID"].IsVisible = false;
             gv.Columns["packtype"].IsVisible = false;
@@ -186,7 +152,7 @@ namespace valdevo
             gridViewCommandColumn.UseDefaultText = true;
             gridViewCommandColumn.DefaultText = globalvariable.ceviri("details");
             gridViewCommandColumn.HeaderText = "";
-            gv.MasterTemplate.Columns.Add((GridViewDataColumn)gridViewCommandColumn);
+            gv.MasterTemplate.Columns.Add(gridViewCommandColumn);
         }
 
         private void radButton1_Click(object sender, EventArgs e)
@@ -212,7 +178,7 @@ namespace valdevo
                             using (yukdetay_depo_ekrani yukdetayDepoEkrani = new yukdetay_depo_ekrani())
                             {
                                 yukdetayDepoEkrani.id = rakam.Sayi;
-                                int num = (int)yukdetayDepoEkrani.ShowDialog();
+                                yukdetayDepoEkrani.ShowDialog();
                             }
                         }
                     }
@@ -225,7 +191,7 @@ namespace valdevo
 
         private void radGridView1_RowFormatting(object sender, RowFormattingEventArgs e)
         {
-            rowformatla rowformatla = new rowformatla(e);
+            new rowformatla(e);
             
         }
 

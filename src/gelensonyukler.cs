@@ -126,7 +126,7 @@ namespace valdevo
             this.Text = "--";
             this.ThemeName = "ControlDefault";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.gelensonyukler_FormClosing);
-            this.Load += new System.EventHandler(this.gelenkutusu_Load);
+            this.Load += new System.EventHandler(this.gelensonyukler_Load);
             this.Shown += new System.EventHandler(this.gelensonyukler_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.radDropDownList1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radButton1)).EndInit();
@@ -147,7 +147,7 @@ namespace valdevo
 
         }
 
-        private void gelenkutusu_Load(object sender, EventArgs e)
+        private void gelensonyukler_Load(object sender, EventArgs e)
         {
             // Runs before the dropdown is filled, so it already applies while the list is being
             // populated.
@@ -297,7 +297,7 @@ namespace valdevo
 
         private void radGridView1_RowFormatting(object sender, RowFormattingEventArgs e)
         {
-            rowformatla sd = new rowformatla(e);
+            new rowformatla(e);
           
         }
 

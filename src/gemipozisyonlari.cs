@@ -121,13 +121,13 @@ namespace valdevo
                 gv.Columns.Move(gv.Columns["ulkeler"].Index, 5);
 
 
-                Telerik.WinControls.UI.GridViewCommandColumn txts = new Telerik.WinControls.UI.GridViewCommandColumn();
-                txts.Width = 70;
-                txts.Name = "link";
-                txts.UseDefaultText = true;
-                txts.DefaultText = globalvariable.ceviri("details");
-                txts.HeaderText = "";
-                gv.MasterTemplate.Columns.Add(txts);
+                Telerik.WinControls.UI.GridViewCommandColumn commandColumn = new Telerik.WinControls.UI.GridViewCommandColumn();
+                commandColumn.Width = 70;
+                commandColumn.Name = "link";
+                commandColumn.UseDefaultText = true;
+                commandColumn.DefaultText = globalvariable.ceviri("details");
+                commandColumn.HeaderText = "";
+                gv.MasterTemplate.Columns.Add(commandColumn);
             }
             catch
             {
@@ -154,7 +154,7 @@ namespace valdevo
 		
 		void radGridView1_RowFormatting(object sender, Telerik.WinControls.UI.RowFormattingEventArgs e)
 		{
-            rowformatla rrf = new rowformatla(e);
+            new rowformatla(e);
         }
 		
 		void radGridView1_CommandCellClick(object sender, EventArgs e)

@@ -94,14 +94,8 @@ namespace valdevo
         }
         void sayfala()
         {
-            dt2 = new DataTable();
             dt2 = dt.Clone();
             dt2.Rows.Clear();
-
-
-            int topsaysa = dt.Rows.Count / bol;
-            if (topsaysa < dt.Rows.Count / bol) { topsaysa++; }
-
 
             // For example, page 3 at 10 per page takes rows 20 to 29. On a short last page, son is
             // clamped to the row count.
