@@ -127,8 +127,8 @@ namespace valdevo
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     // The flag lookup needs the raw country code, so it must run before the
-                    // lines below replace the code with a display name. GetObject returns null for an unknown
-                    // resource name, which leaves the cell empty.
+                    // lines below replace the code with a display name. GetObject returns null for
+                    // an unknown resource name, which leaves the cell empty.
                     dt.Rows[i]["fromc"] = (System.Drawing.Image)Resource1.ResourceManager.GetObject(dt.Rows[i]["fromcountry"].ToString());
                     dt.Rows[i]["toc"] = (System.Drawing.Image)Resource1.ResourceManager.GetObject(dt.Rows[i]["tocountry"].ToString());
                     dt.Rows[i]["yol"] = (System.Drawing.Image)Resource1.ResourceManager.GetObject("_"+dt.Rows[i]["waytype"].ToString());
